@@ -1,0 +1,627 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Globalization;
+using System.Linq;
+using System.Management;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Shopee_Calculate_Profit.My;
+
+namespace Shopee_Calculate_Profit
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// The fee settings are assigned before InitializeComponent, and none of them reads a
+		/// control. The defaults match the first option of each group: set_payment equals
+		/// config_payment_1, and set_program equals config_set_program_1_*.
+		/// </summary>
+		public Form1()
+		{
+			base.Load += new EventHandler(this.Form1_Load);
+			this.obj = new data_shopee();
+			this.myserver = "www.cyvedex.com";
+			this.comname = System.Environment.MachineName;
+			this.product = 2;
+			this.set_payment = 3.21;
+			this.set_program = 0.0;
+			
+			this.config_payment_1 = 3.21;
+			this.config_payment_2 = 3.75;
+			this.config_payment_3 = 5.35;
+			this.config_payment_4 = 5.89;
+			
+			this.config_non_mall_fee_1 = 2.14;
+			this.config_non_mall_fee_2 = 2.14;
+			this.config_non_mall_fee_3 = 3.21;
+			this.config_non_mall_fee_4 = 5.35;
+
+			this.config_set_program_1_product_1 = 0.0;
+			this.config_set_program_2_product_1 = 5.35;
+			this.config_set_program_3_product_1 = 3.21;
+			this.config_set_program_4_product_1 = 6.42;
+
+			this.config_set_program_1_product_2 = 0.0;
+			this.config_set_program_2_product_2 = 5.35;
+			this.config_set_program_3_product_2 = 4.28;
+			this.config_set_program_4_product_2 = 7.49;
+			
+			this.config_total_program_fee_max = 321;
+
+
+			//Lazada
+			this.config_payment_1_lazada = 3.21;
+			this.config_payment_2_lazada = 2.14;
+			this.config_program_1_lazada = 5.35;
+			this.config_program_2_lazada = 3.21;
+			
+			//TikTok
+			this.config_payment_1_tiktok = 3;
+			this.config_payment_2_tiktok = 4;
+			this.config_payment_3_tiktok = 12;
+			this.small_price_tiktok = 150;
+			this.InitializeComponent();
+		}
+
+		private void FlatClose1_Click(object sender, EventArgs e)
+		{
+			Application.Exit();
+		}
+
+		private bool HandleRegistry()
+		{
+			bool result = false;
+			
+			try
+			{
+				// The value stored under "FirstRun" is the trial end date, not the first launch. A
+				// missing value converts to DateTime.MinValue, which is what the check below
+				// relies on.
+				this.firstRunDate = Conversions.ToDate(MyProject.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Calculate_profit_shopee", "FirstRun", null));
+				bool flag = DateTime.Compare(this.firstRunDate, DateTime.MinValue) == 0;
+				if (flag)
+				{
+					// On first launch the end date is set three days ahead and saved, so later
+					// launches count against the same date.
+					this.firstRunDate = DateAndTime.Now.AddDays(3.0);
+					MyProject.Computer.Registry.SetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Calculate_profit_shopee", "FirstRun", this.firstRunDate);
+				}
+				// The result stays false if reading or writing the registry throws. Writing under
+				// HKEY_LOCAL_MACHINE can fail without administrator rights.
+				result = true;
+			}
+			
+			catch (Exception exception)
+			{
+				ProjectData.SetProjectError(exception);
+				Exception ex = exception;
+				MessageBox.Show("โปรแกรมทำงานผิดพลาด กรุณาลองเปิดใหม่อีกครั้ง", "ระบบผิดพลาด", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
+				Application.Exit();
+				ProjectData.ClearProjectError();
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Builds a rounded outline from the button's current Width and Height. It must run after
+		/// the designer has sized the button, because a later resize keeps the old region. Corners
+		/// use 20-pixel arcs, except the bottom-right, which uses 25.
+		/// </summary>
+		private void RoundButton(Button btn)
+		{
+			btn.FlatStyle = FlatStyle.Flat;
+			btn.FlatAppearance.BorderSize = 0;
+			btn.ForeColor = Color.White;
+			btn.Cursor = Cursors.Hand;
+			btn.Font = new System.Drawing.Font("Century Gothic", 16f);
+
+			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+			graphicsPath.StartFigure();
+			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
+			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
+			graphicsPath.AddLine(btnRound.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
+			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
+			graphicsPath.CloseFigure();
+			btnRound.Region = new System.Drawing.Region(graphicsPath);
+		}
+
+
+		private void RoundButton2(Button btn)
+		{
+			btn.FlatStyle = FlatStyle.Flat;
+			btn.FlatAppearance.BorderSize = 0;
+			btn.ForeColor = Color.White;
+			btn.Cursor = Cursors.Hand;
+			btn.Font = new System.Drawing.Font("Century Gothic", 8f);
+
+			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+			graphicsPath.StartFigure();
+			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
+			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
+			graphicsPath.AddLine(btnRound2.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
+			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
+			graphicsPath.CloseFigure();
+			btnRound2.Region = new System.Drawing.Region(graphicsPath);
+		}
+
+		private void RoundButton3(Button btn)
+		{
+			btn.FlatStyle = FlatStyle.Flat;
+			btn.FlatAppearance.BorderSize = 0;
+			btn.ForeColor = Color.White;
+			btn.Cursor = Cursors.Hand;
+			btn.Font = new System.Drawing.Font("Century Gothic", 8f);
+
+			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+			graphicsPath.StartFigure();
+			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
+			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
+			graphicsPath.AddLine(btnRound3.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
+			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
+			graphicsPath.CloseFigure();
+			btnRound3.Region = new System.Drawing.Region(graphicsPath);
+		}
+
+		private void RoundButton4(Button btn)
+		{
+			btn.FlatStyle = FlatStyle.Flat;
+			btn.FlatAppearance.BorderSize = 0;
+			btn.ForeColor = Color.White;
+			btn.Cursor = Cursors.Hand;
+			btn.Font = new System.Drawing.Font("Century Gothic", 16f);
+
+			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+			graphicsPath.StartFigure();
+			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
+			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
+			graphicsPath.AddLine(btnRound4.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
+			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
+			graphicsPath.CloseFigure();
+			btnRound4.Region = new System.Drawing.Region(graphicsPath);
+		}
+
+		private void RoundButton5(Button btn)
+		{
+			btn.FlatStyle = FlatStyle.Flat;
+			btn.FlatAppearance.BorderSize = 0;
+			btn.ForeColor = Color.White;
+			btn.Cursor = Cursors.Hand;
+			btn.Font = new System.Drawing.Font("Century Gothic", 16f);
+
+			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
+			graphicsPath.StartFigure();
+			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
+			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
+			graphicsPath.AddLine(btnRound5.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
+			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
+			graphicsPath.CloseFigure();
+			btnRound5.Region = new System.Drawing.Region(graphicsPath);
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			this.RoundButton(this.btnRound);
+			this.RoundButton2(this.btnRound2);
+			this.RoundButton3(this.btnRound3);
+			this.RoundButton4(this.btnRound4);
+			this.RoundButton5(this.btnRound5);
+
+			// Fixes number parsing and formatting to '.' decimals and ',' grouping, whatever the
+			// Windows region is. The culture object is built here, not taken from the cached
+			// instance, so it can still be changed after it is assigned.
+			CultureInfo ci = new CultureInfo("en-US");
+			System.Threading.Thread.CurrentThread.CurrentCulture = ci;
+			ci.NumberFormat.NumberGroupSeparator = ",";
+
+			bool flag1 = this.HandleRegistry();
+			this.FlatComboBox7.SelectedIndex = 0;
+			this.FlatLabel86.Visible = false;
+			this.TextBox15.Visible = false;
+			this.FlatLabel87.Visible = false;
+			this.FlatLabel90.Visible = false;
+			this.FlatLabel89.Visible = false;
+			this.FlatLabel92.Visible = false;
+			this.FlatLabel91.Visible = false;
+			this.FlatLabel93.Visible = false;
+			this.FlatLabel94.Visible = false;
+			this.FlatLabel40.Visible = true;
+			this.FlatLabel39.Visible = true;
+			this.FlatLabel47.Visible = true;
+			// The control is copied to a local because AssignValidation takes it by ref. It is
+			// written back in case the call replaces it.
+			TextBox vsbTextbox1 = this.TextBox1;
+			Module1.AssignValidation(ref vsbTextbox1, Module1.ValidationType.Only_Numbers);
+			this.TextBox1 = vsbTextbox1;
+			TextBox vsbTextbox2 = this.TextBox2;
+			Module1.AssignValidation(ref vsbTextbox2, Module1.ValidationType.Only_Numbers);
+			this.TextBox2 = vsbTextbox2;
+			TextBox vsbTextbox3 = this.TextBox3;
+			Module1.AssignValidation(ref vsbTextbox3, Module1.ValidationType.Only_Numbers);
+			this.TextBox3 = vsbTextbox3;
+			TextBox vsbTextbox4 = this.TextBox4;
+			Module1.AssignValidation(ref vsbTextbox4, Module1.ValidationType.Only_Numbers);
+			this.TextBox4 = vsbTextbox4;
+			TextBox vsbTextbox5 = this.TextBox5;
+			Module1.AssignValidation(ref vsbTextbox5, Module1.ValidationType.Only_Numbers);
+			this.TextBox5 = vsbTextbox5;
+			TextBox vsbTextbox6 = this.TextBox6;
+			Module1.AssignValidation(ref vsbTextbox6, Module1.ValidationType.Only_Numbers);
+			this.TextBox6 = vsbTextbox6;
+			TextBox vsbTextbox7 = this.TextBox7;
+			Module1.AssignValidation(ref vsbTextbox7, Module1.ValidationType.Only_Numbers);
+			this.TextBox7 = vsbTextbox7;
+			// TextBox15 is hidden above but still gets numeric validation, so it is ready when
+			// shown.
+			TextBox vsbTextbox8 = this.TextBox15;
+			Module1.AssignValidation(ref vsbTextbox8, Module1.ValidationType.Only_Numbers);
+			this.TextBox15 = vsbTextbox8;
+			TextBox vsbTextbox9 = this.TextBox9;
+			// This is the only box limited to characters; all the others accept only numbers.
+			Module1.AssignValidation(ref vsbTextbox9, Module1.ValidationType.Only_Characters);
+			this.TextBox9 = vsbTextbox9;
+			this.FlatComboBox1.SelectedIndex = 0;
+			this.FlatComboBox2.SelectedIndex = 0;
+			this.FlatComboBox3.SelectedIndex = 1;
+			// Days is negative before the end date and truncates toward zero. For example, 2 days
+			// 5 hours left gives -2, shown as "2 วัน". The trial only counts as expired once a
+			// full day has passed after the end date. Within the first 24 hours after it, Days is
+			// 0 and the buttons stay enabled.
+			this.timelife = Conversions.ToString((DateAndTime.Now - this.firstRunDate).Days);
+			this.total_timelife = Conversions.ToInteger(this.timelife);
+			bool flag2 = this.total_timelife > 0;
+			if (flag2)
+			{
+				this.txt_timwlife = "หมดอายุ ";
+				this.btnRound.Enabled = false;
+				this.btnRound.Text = "หมดอายุ กรุณาต่ออายุ";
+				this.btnRound4.Enabled = false;
+				this.btnRound4.Text = "หมดอายุ กรุณาต่ออายุ";
+				this.btnRound5.Enabled = false;
+				this.btnRound5.Text = "หมดอายุ กรุณาต่ออายุ";
+			}
+			else
+			{
+				this.btnRound.Enabled = true;
+				this.btnRound.Text = "คำนวณ";
+				this.btnRound4.Enabled = true;
+				this.btnRound4.Text = "คำนวณ";
+				this.btnRound5.Enabled = true;
+				this.btnRound5.Text = "คำนวณ";
+				// Fee fetching starts only while the trial is active.
+				System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(this.get_fee));
+				// Turning off the cross-thread check lets the worker threads started here write to
+				// controls such as ListView1 without going through Invoke.
+				Control.CheckForIllegalCrossThreadCalls = false;
+				thread.Start();
+				this.txt_timwlife = Conversions.ToString(Math.Abs(this.total_timelife)) + " วัน";
+			}
+			// The status bar shows either the days left or the expired text set above.
+			this.FlatStatusBar1.Text = "โปรแกรมคำนวณค่าธรรมเนียม By CyveDex.com V" + MySettingsProperty.Settings.app_version + " || สิทธิ์การใช้งานคงเหลือ: " + txt_timwlife;
+			clsComputerInfo clsComputerInfo = new clsComputerInfo();
+			string processorId = clsComputerInfo.GetProcessorId();
+			// The hardware id is an uppercase MD5 of the machine name plus processor id. It must
+			// be set before the threads below start, because they send it to the server.
+			this.hwid = Strings.UCase(clsComputerInfo.getMD5Hash(this.comname + processorId));
+			System.Threading.Thread thread2 = new System.Threading.Thread(new System.Threading.ThreadStart(this.get_list));
+			Control.CheckForIllegalCrossThreadCalls = false;
+			thread2.Start();
+			System.Threading.Thread thread3 = new System.Threading.Thread(new System.Threading.ThreadStart(this.check_version));
+			Control.CheckForIllegalCrossThreadCalls = false;
+			thread3.Start();
+			System.Threading.Thread thread4 = new System.Threading.Thread(new System.Threading.ThreadStart(this.app_history));
+			Control.CheckForIllegalCrossThreadCalls = false;
+			thread4.Start();
+			System.Threading.Thread thread5 = new System.Threading.Thread(new System.Threading.ThreadStart(this.app_useronline));
+			Control.CheckForIllegalCrossThreadCalls = false;
+			thread5.Start();
+			this.FlatComboBox5.SelectedIndex = 0;
+			
+			this.FlatComboBox4.SelectedIndex = 0;
+			
+			TextBox vsbTextbox10 = this.TextBox10;
+			Module1.AssignValidation(ref vsbTextbox10, Module1.ValidationType.Only_Numbers);
+			this.TextBox10 = vsbTextbox10;
+			
+			TextBox vsbTextbox11 = this.TextBox11;
+			Module1.AssignValidation(ref vsbTextbox11, Module1.ValidationType.Only_Numbers);
+			this.TextBox11 = vsbTextbox11;
+			
+			TextBox vsbTextbox12 = this.TextBox12;
+			Module1.AssignValidation(ref vsbTextbox12, Module1.ValidationType.Only_Numbers);
+			this.TextBox12 = vsbTextbox12;
+			
+			TextBox vsbTextbox13 = this.TextBox13;
+			Module1.AssignValidation(ref vsbTextbox13, Module1.ValidationType.Only_Numbers);
+			this.TextBox13 = vsbTextbox13;
+			
+			TextBox vsbTextbox14 = this.TextBox14;
+			Module1.AssignValidation(ref vsbTextbox14, Module1.ValidationType.Only_Numbers);
+			this.TextBox14 = vsbTextbox14;
+			
+			TextBox vsbTextbox16 = this.TextBox16;
+			Module1.AssignValidation(ref vsbTextbox16, Module1.ValidationType.Only_Numbers);
+			this.TextBox16 = vsbTextbox16;
+			
+			TextBox vsbTextbox17 = this.TextBox17;
+			Module1.AssignValidation(ref vsbTextbox17, Module1.ValidationType.Only_Numbers);
+			this.TextBox17 = vsbTextbox17;
+			
+			TextBox vsbTextbox18 = this.TextBox8;
+			Module1.AssignValidation(ref vsbTextbox18, Module1.ValidationType.Only_Numbers);
+			this.TextBox8 = vsbTextbox18;
+			this.FlatComboBox6.SelectedIndex = 0;
+			
+			TextBox vsbTextbox19 = this.TextBox18;
+			Module1.AssignValidation(ref vsbTextbox19, Module1.ValidationType.Only_Numbers);
+			this.TextBox18 = vsbTextbox19;
+			
+			TextBox vsbTextbox20 = this.TextBox19;
+			Module1.AssignValidation(ref vsbTextbox20, Module1.ValidationType.Only_Numbers);
+			this.TextBox19 = vsbTextbox20;
+			
+			TextBox vsbTextbox21 = this.TextBox20;
+			Module1.AssignValidation(ref vsbTextbox21, Module1.ValidationType.Only_Numbers);
+			this.TextBox20 = vsbTextbox21;
+			
+			TextBox vsbTextbox22 = this.TextBox21;
+			Module1.AssignValidation(ref vsbTextbox22, Module1.ValidationType.Only_Numbers);
+			this.TextBox21 = vsbTextbox22;
+			
+			TextBox vsbTextbox23 = this.TextBox22;
+			Module1.AssignValidation(ref vsbTextbox23, Module1.ValidationType.Only_Numbers);
+			this.TextBox22 = vsbTextbox23;
+			
+			TextBox vsbTextbox24 = this.TextBox23;
+			Module1.AssignValidation(ref vsbTextbox24, Module1.ValidationType.Only_Numbers);
+			this.TextBox23 = vsbTextbox24;
+			
+			TextBox vsbTextbox25 = this.TextBox24;
+			Module1.AssignValidation(ref vsbTextbox25, Module1.ValidationType.Only_Numbers);
+			this.TextBox24 = vsbTextbox25;
+			
+			TextBox vsbTextbox26 = this.TextBox25;
+			Module1.AssignValidation(ref vsbTextbox26, Module1.ValidationType.Only_Numbers);
+			this.TextBox25 = vsbTextbox26;
+			
+			TextBox vsbTextbox27 = this.TextBox26;
+			Module1.AssignValidation(ref vsbTextbox27, Module1.ValidationType.Only_Numbers);
+			this.TextBox26 = vsbTextbox27;
+			
+		}
+
+		/// <summary>
+		/// Reports a launch to the server. The response is read but not used, and every failure is
+		/// swallowed so a network error never reaches the user.
+		/// </summary>
+		private void app_history()
+		{
+			try
+			{
+				checked
+				{
+					try
+					{
+						using (WebClient webClient = new WebClient())
+						{
+							NameValueCollection nameValueCollection = new NameValueCollection();
+							nameValueCollection.Add("act", "history");
+							nameValueCollection.Add("platform", "shopee");
+							nameValueCollection.Add("comname", this.comname);
+							nameValueCollection.Add("hwid", this.hwid);
+							// Sent as an absolute number, so days left and days overdue arrive at
+							// the server as the same value.
+							nameValueCollection.Add("timelife", Conversions.ToString(Math.Abs(this.total_timelife)));
+							nameValueCollection.Add("fee_version", MySettingsProperty.Settings.config_version);
+							byte[] bytes = webClient.UploadValues("https://" + this.myserver + "/api/app-history.php", "POST", nameValueCollection);
+							string @string = new UTF8Encoding().GetString(bytes);
+						}
+					}
+					catch (Exception exception)
+					{
+						ProjectData.SetProjectError(exception);
+						Exception ex = exception;
+						ProjectData.ClearProjectError();
+					}
+				}
+			}
+			catch (Exception exception2)
+			{
+				ProjectData.SetProjectError(exception2);
+				Exception ex = exception2;
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		/// <summary>
+		/// Expects a file of the form "version|&lt;app version&gt;|&lt;download url&gt;". Any other
+		/// first field does nothing. Fewer than three fields throw and are swallowed silently.
+		/// </summary>
+		private void check_version()
+		{
+			checked
+			{
+				try
+				{
+					using (WebClient webClient = new WebClient())
+					{
+						string text = webClient.DownloadString("https://" + this.myserver + "/api/version_shopee_profit.ini");
+						string html = text;
+						string[] array = html.Split(new char[]
+						{
+							'|'
+						});
+						bool flag = Operators.CompareString(array[0], "version", false) == 0;
+						if (flag)
+						{
+							// Any difference from the local version triggers the prompt, whether
+							// the server's version is newer or not.
+							bool flag2 = Operators.CompareString(array[1], MySettingsProperty.Settings.app_version, false) != 0;
+							if (flag2)
+							{
+								DialogResult dialogResult = MessageBox.Show("มีเวอร์ชั่นใหม่ให้อัพเดตแล้ว คุณต้องการดาวโหลดเวอร์ชั่นใหม่เลยหรือไม่?", "มีรายการอัพเดต", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
+								bool flag3 = dialogResult == DialogResult.OK;
+								if (flag3)
+								{
+									Uri downloadUri;
+									// Only an absolute http or https address is opened. Otherwise
+									// nothing is launched and the program keeps running.
+									bool flag4 = Uri.TryCreate(array[2], UriKind.Absolute, out downloadUri) && (downloadUri.Scheme == Uri.UriSchemeHttps || downloadUri.Scheme == Uri.UriSchemeHttp);
+									if (flag4)
+									{
+										// Process.Start with a web address opens it in the default
+										// browser. The program then exits so the user can install
+										// the download.
+										Process.Start(downloadUri.AbsoluteUri);
+										Application.Exit();
+									}
+								}
+							}
+						}
+					}
+				}
+				catch (Exception exception)
+				{
+					ProjectData.SetProjectError(exception);
+					Exception ex = exception;
+					ProjectData.ClearProjectError();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Fills ListView1 with the licence history for this hardware id, taken from the "data"
+		/// array of the server's JSON reply.
+		/// </summary>
+		private void get_list()
+		{
+			checked
+			{
+				List<JToken>.Enumerator enumerator = default(List<JToken>.Enumerator);
+				IEnumerator<JToken> enumerator2 = default(IEnumerator<JToken>);
+				
+				
+				try
+				{
+					// If the request fails, text stays empty and JObject.Parse throws into the
+					// outer catch. ListView1.Items.Clear has not run yet at that point, so the
+					// previous rows remain.
+					string text = "";
+					
+					try
+					{
+						using (WebClient webClient = new WebClient())
+						{
+							NameValueCollection nameValueCollection = new NameValueCollection();
+							nameValueCollection.Add("act", "list");
+							nameValueCollection.Add("hwid", this.hwid);
+							byte[] bytes = webClient.UploadValues("https://" + this.myserver + "/api/list_history.php", "POST", nameValueCollection);
+							string @string = new UTF8Encoding().GetString(bytes);
+							text = @string;
+						}
+					}
+					
+					catch (Exception exception )
+					{
+						ProjectData.SetProjectError(exception);
+						Exception ex = exception;
+						ProjectData.ClearProjectError();
+					}
+					
+					JObject jObject = JObject.Parse(text);
+					JObject jObject2 = JObject.Parse(jObject.ToString());
+					List<JToken> list = jObject2.Children().ToList<JToken>();
+					this.ListView1.Items.Clear();
+					string text2 = "";
+					try
+					{
+						enumerator = list.GetEnumerator();
+						while (enumerator.MoveNext())
+						{
+							// The cast holds because every child of a JObject is a JProperty.
+							JProperty jProperty = (JProperty)enumerator.Current;
+							jProperty.CreateReader();
+							string name = jProperty.Name;
+							// Only the "data" property is read; any other top-level property is
+							// ignored.
+							bool flag = Operators.CompareString(name, "data", false) == 0;
+							if (flag)
+							{
+								try
+								{
+									enumerator2 = ((IEnumerable<JToken>)jProperty.Value).GetEnumerator();
+									while (enumerator2.MoveNext())
+									{
+										JToken current = enumerator2.Current;
+										// Each entry must have "key", "timelife" and "time". A
+										// missing one throws, ends the loop, and leaves the rows
+										// already added in place.
+										string text3 = current["key"].ToString();
+										string text4 = current["timelife"].ToString();
+										string text5 = current["time"].ToString();
+										// Rows are numbered from 1 in the order the server returns
+										// them.
+										text2 = Conversions.ToString(this.ListView1.Items.Count + 1);
+										ListViewItem listViewItem = new ListViewItem(text2);
+										listViewItem.UseItemStyleForSubItems = false;
+										listViewItem.SubItems.Add(text3);
+										listViewItem.SubItems.Add(text4 + " วัน");
+										listViewItem.SubItems.Add(text5);
+										this.ListView1.Items.Add(listViewItem);
+									}
+								}
+								finally
+								{
+									if (enumerator2 != null)
+									{
+										enumerator2.Dispose();
+									}
+								}
+							}
+						}
+					}
+					finally
+					{
+						// List<T>.Enumerator is a struct, so this Dispose call needs no null
+						// check, unlike enumerator2 above.
+						enumerator.Dispose();
+					}
+				}
+				catch (Exception exception2)
+				{
+					ProjectData.SetProjectError(exception2);
+					Exception ex = exception2;
+					ProjectData.ClearProjectError();
+				}
+
+			}
+		}
+	}
+}
