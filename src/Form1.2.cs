@@ -33,7 +33,7 @@ namespace Shopee_Calculate_Profit
 		{
 			base.Load += new EventHandler(this.Form1_Load);
 			this.obj = new data_shopee();
-			this.myserver = "www.cyvedex.com";
+			this.myserver = MySettingsProperty.Settings.myserver;
 			this.comname = System.Environment.MachineName;
 			this.product = 2;
 			this.set_payment = 3.21;

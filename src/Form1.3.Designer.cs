@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace Shopee_Calculate_Profit
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         internal virtual FormSkin FormSkin1 { get { return _FormSkin1; } [MethodImpl(MethodImplOptions.Synchronized)] set { _FormSkin1 = value; } }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Shopee_Calculate_Profit
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
 

@@ -181,7 +181,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void btnRound2_Click(object sender, EventArgs e)
     {
-        My.MyProject.Forms.Form2.Show();
+        My.MyProject.Forms.Form3.Show();
     }
 
     private void FlatToggle2_CheckedChanged(object sender)
