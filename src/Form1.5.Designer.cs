@@ -211,13 +211,11 @@ namespace Shopee_Calculate_Profit
             {
                 EventHandler obj = TextBox16_Click;
                 EventHandler obj2 = TextBox16_LostFocus;
-                EventHandler obj3 = TextBox17_LostFocus;
                 var textBox = _TextBox16;
                 if (textBox != null)
                 {
                     textBox.Click -= obj;
                     textBox.LostFocus -= obj2;
-                    textBox.LostFocus -= obj3;
                 }
 
                 _TextBox16 = value;
@@ -226,7 +224,6 @@ namespace Shopee_Calculate_Profit
                 {
                     textBox.Click += obj;
                     textBox.LostFocus += obj2;
-                    textBox.LostFocus += obj3;
                 }
             }
         }
@@ -244,10 +241,12 @@ namespace Shopee_Calculate_Profit
             set
             {
                 EventHandler obj = TextBox17_Click;
+                EventHandler obj2 = TextBox17_LostFocus;
                 var textBox = _TextBox17;
                 if (textBox != null)
                 {
                     textBox.Click -= obj;
+                    textBox.LostFocus -= obj2;
                 }
 
                 _TextBox17 = value;
@@ -255,6 +254,7 @@ namespace Shopee_Calculate_Profit
                 if (textBox != null)
                 {
                     textBox.Click += obj;
+                    textBox.LostFocus += obj2;
                 }
             }
         }
