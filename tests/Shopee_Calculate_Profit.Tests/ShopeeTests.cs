@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Shopee_Calculate_Profit;
 using Xunit;
 
@@ -105,5 +108,33 @@ public class ShopeeTests
 		Assert.Equal("283.5฿", form.FlatLabel94.Text);
 		form.FlatComboBox7.SelectedIndex = 0;
 		Assert.True(!form.TextBox15.Visible && !form.FlatLabel91.Visible && form.FlatLabel39.Visible);
+	}
+
+	[Fact]
+	public void ScreenshotIsSavedAsAJpegUnderTheSuggestedName()
+	{
+		Form1 form = Calculate("1000", "500", "50");
+		string file = Path.Combine(Path.GetTempPath(), "shopee-screenshot.jpg");
+		File.Delete(file);
+		string suggested = null;
+		var timer = new Timer { Interval = 100 };
+		timer.Tick += (s, e) =>
+		{
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As" && f.Visible);
+			if (dialog != null)
+			{
+				timer.Stop();
+				ComboBox name = Ui.All(dialog).OfType<ComboBox>().First(c => c.Text.StartsWith("ราคาสินค้า"));
+				suggested = name.Text;
+				name.Text = file;
+				Ui.All(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+			}
+		};
+		timer.Start();
+
+		Ui.Raise(form.FlatButton2, "OnClick", EventArgs.Empty);
+
+		Assert.Equal("ราคาสินค้า 1,000 - กำไร 445฿ - (ไม่เข้าร่วมโปรแกรมใดๆ)", suggested);
+		Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(file).Take(2).ToArray());
 	}
 }

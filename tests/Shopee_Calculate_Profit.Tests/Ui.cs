@@ -114,6 +114,18 @@ internal static class Ui
 		return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
 	}
 
+	internal static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+	{
+		foreach (Control child in parent.Controls)
+		{
+			yield return child;
+			foreach (Control inner in All(child))
+			{
+				yield return inner;
+			}
+		}
+	}
+
 	internal static T Field<T>(object owner, string name)
 	{
 		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
