@@ -1,11 +1,17 @@
 namespace Shopee_Calculate_Profit
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-    public class Form3 : global::System.Windows.Forms.Form
+    public partial class Form3 : global::System.Windows.Forms.Form
     {
 
         public Form3()
         {
+            base.Load += new global::System.EventHandler(Form3_Load);
+            // Placeholder rates, to be replaced by the carrier's published rates: the first
+            // kilogram by shop area (row) and customer area (column), in the order of the two
+            // lists, and each further started kilogram.
+            first_kg_price = new double[,] { { 30.0, 40.0, 70.0 }, { 40.0, 40.0, 70.0 }, { 70.0, 70.0, 80.0 } };
+            next_kg_price = 10.0;
             InitializeComponent();
         }
 
@@ -418,7 +424,17 @@ namespace Shopee_Calculate_Profit
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                var clickHandler = new global::System.EventHandler(btnRound_Click);
+                if (_btnRound != null)
+                {
+                    _btnRound.Click -= clickHandler;
+                }
+
                 _btnRound = value;
+                if (_btnRound != null)
+                {
+                    _btnRound.Click += clickHandler;
+                }
             }
         }
 
