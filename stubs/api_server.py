@@ -11,6 +11,7 @@ import argparse
 import json
 import os
 import ssl
+import secrets
 import subprocess
 import sys
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -23,10 +24,14 @@ def make_certificate():
     cert = os.path.join(HERE, "localhost.pem")
     key = os.path.join(HERE, "localhost.key")
     if not os.path.exists(cert):
+        # A subject of its own: cert-sync files certificates by subject, so a new one under the
+        # subject of one it already holds would be removed along with the old one.
+        subject = "/CN=localhost/O=API stand-in %s" % secrets.token_hex(4)
         subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
-                        "-subj", "/CN=localhost", "-addext", "subjectAltName=DNS:localhost,IP:127.0.0.1",
+                        "-subj", subject, "-addext", "subjectAltName=DNS:localhost,IP:127.0.0.1",
                         "-keyout", key, "-out", cert], check=True, capture_output=True)
-        subprocess.run(["cert-sync", "--user", cert], check=True, capture_output=True)
+    # cert-sync makes the user's Mono store hold this certificate alone.
+    subprocess.run(["cert-sync", "--user", cert], check=True, capture_output=True)
     return cert, key
 
 
