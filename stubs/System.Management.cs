@@ -71,10 +71,7 @@ namespace System.Management
 
 		public ManagementObject(string path)
 		{
-			Path = path;
 		}
-
-		public string Path { get; }
 
 		public object this[string propertyName]
 		{
