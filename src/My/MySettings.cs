@@ -6,8 +6,8 @@ namespace Shopee_Calculate_Profit.My
 	/// <summary>
 	/// The program's settings. The fee figures and their version label are user-scoped, so
 	/// get_fee can save the figures it fetches; each fee default is the figure the Form1
-	/// constructor assigns. The server address is application-scoped and read from the
-	/// program's .exe.config.
+	/// constructor assigns. The server address and the program's own version are
+	/// application-scoped; the address is read from the program's .exe.config.
 	/// </summary>
 	internal sealed class MySettings : ApplicationSettingsBase
 	{
@@ -26,13 +26,12 @@ namespace Shopee_Calculate_Profit.My
 			get { return (string)this["myserver"]; }
 		}
 
-		[UserScopedSetting]
+		[ApplicationScopedSetting]
 		[DebuggerNonUserCode]
 		[DefaultSettingValue("2.0")]
 		public string app_version
 		{
 			get { return (string)this["app_version"]; }
-			set { this["app_version"] = value; }
 		}
 
 		[UserScopedSetting]

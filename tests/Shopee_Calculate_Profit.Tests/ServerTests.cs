@@ -46,6 +46,9 @@ public class ServerTests
 			Assert.Equal(4.0, MySettingsProperty.Settings.config_payment_1);
 			// 4% of 1,050.
 			Assert.Equal("42฿", ShopeePaymentFee(form));
+			// The saved settings, read back as at the next start, still hold the program's version.
+			MySettingsProperty.Settings.Reload();
+			Assert.Equal("2.0", MySettingsProperty.Settings.app_version);
 		}
 	}
 
