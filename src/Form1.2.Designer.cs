@@ -32,7 +32,7 @@ public partial class Form1 : Form
 			if (TextBox23.Text != "0")
 			{
 				double num = Conversions.ToDouble(TextBox23.Text);
-				TextBox23.Text = num.ToString("#,###");
+				TextBox23.Text = num.ToString("#,##0.##");
 			}
 		}
 		catch (Exception ex)
@@ -55,7 +55,7 @@ public partial class Form1 : Form
 			if (TextBox24.Text != "0")
 			{
 				double num = Conversions.ToDouble(TextBox24.Text);
-				TextBox24.Text = num.ToString("#,###");
+				TextBox24.Text = num.ToString("#,##0.##");
 			}
 		}
 		catch (Exception ex)
@@ -228,7 +228,7 @@ public partial class Form1 : Form
 			if (TextBox25.Text != "0")
 			{
 				double num = Conversions.ToDouble(TextBox25.Text);
-				TextBox25.Text = num.ToString("#,###");
+				TextBox25.Text = num.ToString("#,##0.##");
 			}
 		}
 		catch (Exception ex)
@@ -246,7 +246,7 @@ public partial class Form1 : Form
 			if (TextBox26.Text != "0")
 			{
 				double num = Conversions.ToDouble(TextBox26.Text);
-				TextBox26.Text = num.ToString("#,###");
+				TextBox26.Text = num.ToString("#,##0.##");
 			}
 		}
 		catch (Exception ex)

@@ -135,7 +135,7 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
 			graphicsPath.AddLine(btnRound.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
-			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
 			btnRound.Region = new System.Drawing.Region(graphicsPath);
@@ -157,7 +157,7 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
 			graphicsPath.AddLine(btnRound2.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
-			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
 			btnRound2.Region = new System.Drawing.Region(graphicsPath);
@@ -178,7 +178,7 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
 			graphicsPath.AddLine(btnRound3.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
-			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
 			btnRound3.Region = new System.Drawing.Region(graphicsPath);
@@ -199,7 +199,7 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
 			graphicsPath.AddLine(btnRound4.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
-			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
 			btnRound4.Region = new System.Drawing.Region(graphicsPath);
@@ -220,7 +220,7 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
 			graphicsPath.AddLine(btnRound5.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
-			graphicsPath.AddLine(btn.Width - 10, btn.Width, 20, btn.Height);
+			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
 			btnRound5.Region = new System.Drawing.Region(graphicsPath);
@@ -318,7 +318,7 @@ namespace Shopee_Calculate_Profit
 				// Fee fetching starts only while the trial is active.
 				System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(this.get_fee));
 				// Turning off the cross-thread check lets the worker threads started here write to
-				// controls such as ListView1 without going through Invoke.
+				// controls such as FlatLabel45 without going through Invoke.
 				Control.CheckForIllegalCrossThreadCalls = false;
 				thread.Start();
 				this.txt_timwlife = Conversions.ToString(Math.Abs(this.total_timelife)) + " วัน";
@@ -518,7 +518,8 @@ namespace Shopee_Calculate_Profit
 
 		/// <summary>
 		/// Fills ListView1 with the licence history for this hardware id, taken from the "data"
-		/// array of the server's JSON reply.
+		/// array of the server's JSON reply. It runs on a worker thread, so the list is changed
+		/// through Invoke, on the window's thread.
 		/// </summary>
 		private void get_list()
 		{
@@ -558,7 +559,7 @@ namespace Shopee_Calculate_Profit
 					JObject jObject = JObject.Parse(text);
 					JObject jObject2 = JObject.Parse(jObject.ToString());
 					List<JToken> list = jObject2.Children().ToList<JToken>();
-					this.ListView1.Items.Clear();
+					this.Invoke(new MethodInvoker(this.ListView1.Items.Clear));
 					string text2 = "";
 					try
 					{
@@ -594,7 +595,7 @@ namespace Shopee_Calculate_Profit
 										listViewItem.SubItems.Add(text3);
 										listViewItem.SubItems.Add(text4 + " วัน");
 										listViewItem.SubItems.Add(text5);
-										this.ListView1.Items.Add(listViewItem);
+										this.Invoke(new Func<ListViewItem, ListViewItem>(this.ListView1.Items.Add), listViewItem);
 									}
 								}
 								finally

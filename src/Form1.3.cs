@@ -19,14 +19,14 @@ namespace Shopee_Calculate_Profit
 		{
 			try
 			{
-				// "#,###" writes zero with no digits, so a literal "0" is skipped to keep it
-				// visible.
+				// A literal "0" is left as it is.
 				if (Operators.CompareString(TextBox1.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox1.Text);
-					// "#,###" keeps no decimals, so 1234.6 shows as "1,235". The grouped text must
-					// still parse later, when the calculation reads this box.
-					TextBox1.Text = num.ToString("#,###");
+					// "#,##0.##" keeps up to two decimals, so 1234.6 shows as "1,234.6" and 0.5 as
+					// "0.5". The grouped text must still parse later, when the calculation reads
+					// this box.
+					TextBox1.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -45,7 +45,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox2.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox2.Text);
-					TextBox2.Text = num.ToString("#,###");
+					TextBox2.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -64,7 +64,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox3.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox3.Text);
-					TextBox3.Text = num.ToString("#,###");
+					TextBox3.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -83,7 +83,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox4.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox4.Text);
-					TextBox4.Text = num.ToString("#,###");
+					TextBox4.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -102,7 +102,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox5.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox5.Text);
-					TextBox5.Text = num.ToString("#,###");
+					TextBox5.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -121,7 +121,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox6.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox6.Text);
-					TextBox6.Text = num.ToString("#,###");
+					TextBox6.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -140,7 +140,7 @@ namespace Shopee_Calculate_Profit
 				if (Operators.CompareString(TextBox7.Text, "0", TextCompare: false) != 0)
 				{
 					double num = Conversions.ToDouble(TextBox7.Text);
-					TextBox7.Text = num.ToString("#,###");
+					TextBox7.Text = num.ToString("#,##0.##");
 				}
 			}
 			catch (Exception ex)
@@ -210,20 +210,22 @@ namespace Shopee_Calculate_Profit
 					{
 						graphics.CopyFromScreen(new Point(bounds.Left, bounds.Top), Point.Empty, bounds.Size);
 					}
-					SaveFileDialog saveFileDialog = new SaveFileDialog();
-					saveFileDialog.Filter = "jpg files (*.jpg)|*.jpg";
-					// The suggested name is built from the price box, the profit label and the
-					// programme name that the last calculation left in program_name.
-					saveFileDialog.FileName = "ราคาสินค้า " + TextBox1.Text + " - กำไร " + FlatLabel39.Text + " - " + program_name;
-					saveFileDialog.FilterIndex = 2;
-					saveFileDialog.RestoreDirectory = true;
-					if (saveFileDialog.ShowDialog() == DialogResult.OK)
+					using (SaveFileDialog saveFileDialog = new SaveFileDialog())
 					{
-						Stream stream = saveFileDialog.OpenFile();
-						if (stream != null)
+						saveFileDialog.Filter = "jpg files (*.jpg)|*.jpg";
+						// The suggested name is built from the price box, the profit label and the
+						// programme name that the last calculation left in program_name.
+						saveFileDialog.FileName = "ราคาสินค้า " + TextBox1.Text + " - กำไร " + FlatLabel39.Text + " - " + program_name;
+						saveFileDialog.FilterIndex = 2;
+						saveFileDialog.RestoreDirectory = true;
+						if (saveFileDialog.ShowDialog() == DialogResult.OK)
 						{
-							bitmap.Save(stream, ImageFormat.Jpeg);
-							stream.Close();
+							Stream stream = saveFileDialog.OpenFile();
+							if (stream != null)
+							{
+								bitmap.Save(stream, ImageFormat.Jpeg);
+								stream.Close();
+							}
 						}
 					}
 				}
@@ -634,11 +636,12 @@ namespace Shopee_Calculate_Profit
 				}
 				catch (Exception ex25)
 				{
-					// Any failure, such as a non-numeric cost box, stops the update silently.
-					// Labels set before the failure keep their new text and the rest keep their
-					// old text.
+					// Any failure, such as an empty profit percentage box, stops the update with a
+					// message. Labels set before the failure keep their new text and the rest keep
+					// their old text.
 					ProjectData.SetProjectError(ex25);
 					Exception ex26 = ex25;
+					MessageBox.Show("ข้อมูลไม่ถูกต้อง กรุณาตรวจสอบตัวเลขที่กรอก", "ผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					ProjectData.ClearProjectError();
 				}
 			}

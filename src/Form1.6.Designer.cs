@@ -748,9 +748,9 @@ namespace Shopee_Calculate_Profit
             {
                 string strProcessorId = string.Empty;
                 var query = new SelectQuery("Win32_processor");
-                var search = new ManagementObjectSearcher(query);
-
-                using (var info = search.Get().GetEnumerator())
+                using (var search = new ManagementObjectSearcher(query))
+                using (var processors = search.Get())
+                using (var info = processors.GetEnumerator())
                 {
                     while (info.MoveNext())
                     {
@@ -764,9 +764,9 @@ namespace Shopee_Calculate_Profit
 
             internal string GetMACAddress()
             {
-                var mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                var moc = mc.GetInstances();
                 string MACAddress = string.Empty;
+                using (var mc = new ManagementClass("Win32_NetworkAdapterConfiguration"))
+                using (var moc = mc.GetInstances())
                 foreach (ManagementObject mo in moc)
                 {
                     if (MACAddress.Equals(string.Empty))
@@ -775,8 +775,8 @@ namespace Shopee_Calculate_Profit
                         {
                             MACAddress = mo["MacAddress"].ToString();
                         }
-                        mo.Dispose();
                     }
+                    mo.Dispose();
 
                     MACAddress = MACAddress.Replace(":", string.Empty);
                 }
@@ -785,10 +785,12 @@ namespace Shopee_Calculate_Profit
 
             internal string GetVolumeSerial(string strDriveLetter = "C")
             {
-                var disk = new ManagementObject($"win32_logicaldisk.deviceid=\"{strDriveLetter}:\"");
-                disk.Get();
-                string strSerialNumber = disk["VolumeSerialNumber"].ToString();
-                return strSerialNumber;
+                using (var disk = new ManagementObject($"win32_logicaldisk.deviceid=\"{strDriveLetter}:\""))
+                {
+                    disk.Get();
+                    string strSerialNumber = disk["VolumeSerialNumber"].ToString();
+                    return strSerialNumber;
+                }
             }
         }
     }

@@ -245,7 +245,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox10.Text);
-                TextBox10.Text = _orgnumber.ToString("#,###");
+                TextBox10.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -270,7 +270,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox11.Text);
-                TextBox11.Text = _orgnumber.ToString("#,###");
+                TextBox11.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -295,7 +295,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox12.Text);
-                TextBox12.Text = _orgnumber.ToString("#,###");
+                TextBox12.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -320,7 +320,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox13.Text);
-                TextBox13.Text = _orgnumber.ToString("#,###");
+                TextBox13.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -345,7 +345,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox14.Text);
-                TextBox14.Text = _orgnumber.ToString("#,###");
+                TextBox14.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -370,7 +370,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox16.Text);
-                TextBox16.Text = _orgnumber.ToString("#,###");
+                TextBox16.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -395,7 +395,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox17.Text);
-                TextBox17.Text = _orgnumber.ToString("#,###");
+                TextBox17.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -661,6 +661,7 @@ public partial class Form1 : System.Windows.Forms.Form
             {
                 ProjectData.SetProjectError(ex);
                 var err = ex;
+                MessageBox.Show("ข้อมูลไม่ถูกต้อง กรุณาตรวจสอบตัวเลขที่กรอก", "ผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
         }
@@ -683,7 +684,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox18.Text);
-                TextBox18.Text = _orgnumber.ToString("#,###");
+                TextBox18.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -708,7 +709,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox19.Text);
-                TextBox19.Text = _orgnumber.ToString("#,###");
+                TextBox19.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -733,7 +734,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox20.Text);
-                TextBox20.Text = _orgnumber.ToString("#,###");
+                TextBox20.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -758,7 +759,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox21.Text);
-                TextBox21.Text = _orgnumber.ToString("#,###");
+                TextBox21.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)
@@ -783,7 +784,7 @@ public partial class Form1 : System.Windows.Forms.Form
             if (numberEmpty)
             {
                 double _orgnumber = Conversions.ToDouble(TextBox22.Text);
-                TextBox22.Text = _orgnumber.ToString("#,###");
+                TextBox22.Text = _orgnumber.ToString("#,##0.##");
             }
         }
         catch (Exception ex)

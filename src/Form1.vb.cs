@@ -47,9 +47,8 @@ namespace Shopee_Calculate_Profit
                 }
                 catch (Exception ex)
                 {
-                    // Control does not return from this catch. The parse below still runs on
-                    // whatever data holds, and if it throws, the outer catch resets the label and
-                    // the fields again.
+                    // Offline: the saved rates are used and the label stays dark cyan. Nothing
+                    // was fetched, so there is nothing to parse.
                     FlatLabel45.Text = "-/-";
                     FlatLabel45.BackColor = Color.DarkCyan;
                     config_payment_1 = My.MySettingsProperty.Settings.config_payment_1;
@@ -77,6 +76,7 @@ namespace Shopee_Calculate_Profit
                     config_payment_2_tiktok = My.MySettingsProperty.Settings.config_payment_2_tiktok;
                     config_payment_3_tiktok = My.MySettingsProperty.Settings.config_payment_3_tiktok;
                     small_price_tiktok = My.MySettingsProperty.Settings.small_price_tiktok;
+                    return;
                 }
                 // The reply must be a JSON object at the top level. Otherwise parsing throws and
                 // the outer catch applies the saved rates.
@@ -111,14 +111,6 @@ namespace Shopee_Calculate_Profit
                                     // with "-/-".
                                     FlatLabel45.Text = "ปัจจุบันแล้ว";
                                     FlatLabel45.BackColor = Color.Green;
-                                    // The version is stored before the rates. If a conversion
-                                    // below throws, the new version stays saved with only the
-                                    // rates written before the failure. The outer catch then loads
-                                    // that mix, and the prompt is not shown again for this
-                                    // version.
-                                    My.MySettingsProperty.Settings.config_version = item2["version_fee"].ToString();
-                                    My.MySettingsProperty.Settings.Save();
-                                    My.MySettingsProperty.Settings.Reload();
 
                                     // Each rate is converted from the same token twice, once for
                                     // the field and once for the setting, so the two always hold
@@ -247,6 +239,13 @@ namespace Shopee_Calculate_Profit
                                     My.MySettingsProperty.Settings.small_price_tiktok = Conversions.ToDouble(item2["small_price_tiktok"].ToString());
                                     My.MySettingsProperty.Settings.Save();
                                     My.MySettingsProperty.Settings.Reload();
+
+                                    // The version is stored after every rate. If a conversion
+                                    // above throws, the outer catch loads the rates written so far
+                                    // and the old version stays, so the update is offered again.
+                                    My.MySettingsProperty.Settings.config_version = item2["version_fee"].ToString();
+                                    My.MySettingsProperty.Settings.Save();
+                                    My.MySettingsProperty.Settings.Reload();
                                 }
                                 else
                                 {
@@ -324,13 +323,12 @@ namespace Shopee_Calculate_Profit
             }
             catch (Exception ex)
             {
-                // This catch runs for parse and conversion failures, and also after an offline
-                // fallback once the parse of the unfetched data throws. In every such case the
+                // This catch runs for parse and conversion failures. In every such case the
                 // label ends as "-/-" on maroon.
                 FlatLabel45.Text = "-/-";
                 FlatLabel45.BackColor = Color.Maroon;
                 // These are the values saved locally, which may include rates partly written by an
-                // update that failed part way through.
+                // update that failed part way through; its version is not saved.
                 config_payment_1 = My.MySettingsProperty.Settings.config_payment_1;
                 config_payment_2 = My.MySettingsProperty.Settings.config_payment_2;
                 config_payment_3 = My.MySettingsProperty.Settings.config_payment_3;

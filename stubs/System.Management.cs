@@ -20,7 +20,7 @@ namespace System.Management
 		public string ClassName { get; }
 	}
 
-	public class ManagementObjectSearcher
+	public class ManagementObjectSearcher : IDisposable
 	{
 		private readonly SelectQuery query;
 
@@ -33,9 +33,13 @@ namespace System.Management
 		{
 			return ManagementClass.Instances(query.ClassName);
 		}
+
+		public void Dispose()
+		{
+		}
 	}
 
-	public class ManagementClass
+	public class ManagementClass : IDisposable
 	{
 		private readonly string className;
 
@@ -47,6 +51,10 @@ namespace System.Management
 		public ManagementObjectCollection GetInstances()
 		{
 			return Instances(className);
+		}
+
+		public void Dispose()
+		{
 		}
 
 		internal static ManagementObjectCollection Instances(string className)
@@ -93,7 +101,7 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementObjectCollection : IEnumerable
+	public class ManagementObjectCollection : IEnumerable, IDisposable
 	{
 		private readonly List<ManagementObject> items;
 
@@ -110,6 +118,10 @@ namespace System.Management
 		IEnumerator IEnumerable.GetEnumerator()
 		{
 			return GetEnumerator();
+		}
+
+		public void Dispose()
+		{
 		}
 
 		public class ManagementObjectEnumerator : IEnumerator, IDisposable

@@ -37,7 +37,7 @@ public class ServerTests
 		{
 			Form1 form = Ui.StartForm1(server.Address, waitForFees: false);
 			Assert.Equal(FeeQuestion, Ui.AnswerThreadMessageBox(DialogResult.OK));
-			// small_price_tiktok is the last figure get_fee writes; then it saves it.
+			// small_price_tiktok is the last figure get_fee writes; then it saves it and the version.
 			Ui.WaitFor(() => Ui.Field<double>(form, "small_price_tiktok") == 100, "the update");
 			System.Threading.Thread.Sleep(500);
 
@@ -49,6 +49,24 @@ public class ServerTests
 			// The saved settings, read back as at the next start, still hold the program's version.
 			MySettingsProperty.Settings.Reload();
 			Assert.Equal("2.0", MySettingsProperty.Settings.app_version);
+		}
+	}
+
+	[Fact]
+	public void FeeUpdateWithABadRateKeepsTheOldVersion()
+	{
+		using (ApiServer server = new ApiServer(data =>
+		{
+			data["fee"]["version_fee"] = "2026-12";
+			data["fee"]["config_payment_4"] = "n/a";
+		}))
+		{
+			Form1 form = Ui.StartForm1(server.Address, waitForFees: false);
+			Ui.AnswerThreadMessageBox(DialogResult.OK);
+			Ui.WaitFor(() => form.FlatLabel45.Text == "-/-", "the label");
+
+			// The update is offered again at the next start.
+			Assert.Equal("1.0", MySettingsProperty.Settings.config_version);
 		}
 	}
 

@@ -34,6 +34,23 @@ public class TikTokTests
 	}
 
 	[Fact]
+	public void FractionalPriceAndCommissionAreKept()
+	{
+		Form1 form = Ui.StartForm1();
+		form.DotNetBarTabcontrol1.SelectedTab = form.TabPage3;
+		Ui.Type(form.TextBox18, "120.50");
+		Ui.Type(form.TextBox19, "50");
+		Ui.Type(form.TextBox20, "0.40");
+		Ui.Type(form.TextBox26, ".5");
+		form.btnRound5.PerformClick();
+
+		Assert.Equal(new[] { "120.5", "0.4", "0.5" }, new[] { form.TextBox18.Text, form.TextBox20.Text, form.TextBox26.Text });
+		// Fees 12 + 4% of 120.10 + 0.5% of 120.10 = 17.4045; profit 120.50 - 0.40 - 17.4045 - 50.
+		Assert.Equal("17.4฿", form.FlatLabel162.Text);
+		Assert.Equal("52.7฿", form.FlatLabel154.Text);
+	}
+
+	[Fact]
 	public void TargetPriceForAProfitPercentage()
 	{
 		Form1 form = Calculate(1);
