@@ -1,6 +1,4 @@
 using System;
-using System.Management;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Shopee_Calculate_Profit
 {
@@ -735,62 +733,6 @@ namespace Shopee_Calculate_Profit
             set
             {
                 _FlatLabel175 = value;
-            }
-        }
-
-        public partial class clsComputerInfo
-        {
-            public clsComputerInfo()
-            {
-            }
-
-            internal string GetProcessorId()
-            {
-                string strProcessorId = string.Empty;
-                var query = new SelectQuery("Win32_processor");
-                using (var search = new ManagementObjectSearcher(query))
-                using (var processors = search.Get())
-                using (var info = processors.GetEnumerator())
-                {
-                    while (info.MoveNext())
-                    {
-                        ManagementObject mo = (ManagementObject)info.Current;
-                        strProcessorId = mo["processorId"].ToString();
-                    }
-                }
-
-                return strProcessorId;
-            }
-
-            internal string GetMACAddress()
-            {
-                string MACAddress = string.Empty;
-                using (var mc = new ManagementClass("Win32_NetworkAdapterConfiguration"))
-                using (var moc = mc.GetInstances())
-                foreach (ManagementObject mo in moc)
-                {
-                    if (MACAddress.Equals(string.Empty))
-                    {
-                        if (Conversions.ToBoolean(mo["IPEnabled"]))
-                        {
-                            MACAddress = mo["MacAddress"].ToString();
-                        }
-                    }
-                    mo.Dispose();
-
-                    MACAddress = MACAddress.Replace(":", string.Empty);
-                }
-                return MACAddress;
-            }
-
-            internal string GetVolumeSerial(string strDriveLetter = "C")
-            {
-                using (var disk = new ManagementObject($"win32_logicaldisk.deviceid=\"{strDriveLetter}:\""))
-                {
-                    disk.Get();
-                    string strSerialNumber = disk["VolumeSerialNumber"].ToString();
-                    return strSerialNumber;
-                }
             }
         }
     }
