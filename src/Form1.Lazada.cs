@@ -138,11 +138,8 @@ public partial class Form1 : System.Windows.Forms.Form
             Control.CheckForIllegalCrossThreadCalls = false;
             thr.Start();
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var errOnline = ex;
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -171,11 +168,8 @@ public partial class Form1 : System.Windows.Forms.Form
                 ((IDisposable)client).Dispose();
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var errOnline = ex;
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -248,12 +242,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox10.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox10.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -273,12 +264,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox11.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox11.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -298,12 +286,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox12.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox12.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -323,12 +308,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox13.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox13.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -348,12 +330,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox14.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox14.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -373,12 +352,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox16.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox16.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -398,12 +374,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox17.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox17.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -467,24 +440,18 @@ public partial class Form1 : System.Windows.Forms.Form
                 {
                     FlatLabel84.Text = costTran.ToString("#,###.##");
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(ex);
-                    var errTran = ex;
                     FlatLabel84.Text = Conversions.ToString(0) + "฿";
-                    ProjectData.ClearProjectError();
                 }
 
                 try
                 {
                     FlatLabel80.Text = costPlat.ToString("#,###.##") + "฿";
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    ProjectData.SetProjectError(ex);
-                    var errPlat = ex;
                     FlatLabel80.Text = Conversions.ToString(0) + "฿";
-                    ProjectData.ClearProjectError();
                 }
 
 
@@ -505,12 +472,9 @@ public partial class Form1 : System.Windows.Forms.Form
                             cost_com = 199d;
                         FlatLabel72.Text = cost_com.ToString("#,###.##") + "฿";
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(ex);
-                        var errCom = ex;
                         FlatLabel72.Text = Conversions.ToString(0) + "฿";
-                        ProjectData.ClearProjectError();
                     }
 
 
@@ -529,12 +493,9 @@ public partial class Form1 : System.Windows.Forms.Form
                             cost_program = 100d;
                         FlatLabel115.Text = cost_program.ToString("#,###.##") + "฿";
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(ex);
-                        var errProgram = ex;
                         FlatLabel115.Text = Conversions.ToString(0) + "฿";
-                        ProjectData.ClearProjectError();
                     }
 
 
@@ -564,24 +525,18 @@ public partial class Form1 : System.Windows.Forms.Form
                     {
                         FlatLabel72.Text = cost_com.ToString("#,###.##") + "฿";
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(ex);
-                        var errCom = ex;
                         FlatLabel72.Text = Conversions.ToString(0) + "฿";
-                        ProjectData.ClearProjectError();
                     }
 
                     try
                     {
                         FlatLabel115.Text = cost_program.ToString("#,###.##") + "฿";
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        ProjectData.SetProjectError(ex);
-                        var errProgram = ex;
                         FlatLabel115.Text = Conversions.ToString(0) + "฿";
-                        ProjectData.ClearProjectError();
                     }
                 }
 
@@ -622,13 +577,10 @@ public partial class Form1 : System.Windows.Forms.Form
                             FlatLabel73.Text = total_sum_cost_lazada.ToString("#,###.##") + "฿";
                             FlatLabel42.Text = "(" + Math.Round(cost_persent_lazada).ToString("#,###.##") + "%)";
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            ProjectData.SetProjectError(ex);
-                            var errorZero = ex;
                             FlatLabel73.Text = Conversions.ToString(0) + "฿";
                             FlatLabel42.Text = "(-)";
-                            ProjectData.ClearProjectError();
                         }
                     }
                 }
@@ -657,12 +609,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 }
                 // ## Result of total/percent cost
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                var err = ex;
                 MessageBox.Show("ข้อมูลไม่ถูกต้อง กรุณาตรวจสอบตัวเลขที่กรอก", "ผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                ProjectData.ClearProjectError();
             }
         }
         else
@@ -687,12 +636,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox18.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox18.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -712,12 +658,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox19.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox19.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -737,12 +680,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox20.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox20.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -762,12 +702,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox21.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox21.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 
@@ -787,12 +724,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 TextBox22.Text = _orgnumber.ToString("#,##0.##");
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            ProjectData.SetProjectError(ex);
-            var err = ex;
             TextBox22.Text = Conversions.ToString(0);
-            ProjectData.ClearProjectError();
         }
     }
 

@@ -29,12 +29,9 @@ namespace Shopee_Calculate_Profit
 					TextBox1.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox1.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -48,12 +45,9 @@ namespace Shopee_Calculate_Profit
 					TextBox2.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox2.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -67,12 +61,9 @@ namespace Shopee_Calculate_Profit
 					TextBox3.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox3.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -86,12 +77,9 @@ namespace Shopee_Calculate_Profit
 					TextBox4.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox4.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -105,12 +93,9 @@ namespace Shopee_Calculate_Profit
 					TextBox5.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox5.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -124,12 +109,9 @@ namespace Shopee_Calculate_Profit
 					TextBox6.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox6.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -143,12 +125,9 @@ namespace Shopee_Calculate_Profit
 					TextBox7.Text = num.ToString("#,##0.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				TextBox7.Text = Conversions.ToString(0);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -230,13 +209,10 @@ namespace Shopee_Calculate_Profit
 					}
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				// Any capture, dialog or save failure ends here with a message.
 				Interaction.MsgBox("ไม่สามารถบันทึกภาพหน้าจอได้ โปรดลองใหม่อีกครั้ง", MsgBoxStyle.OkOnly);
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -441,23 +417,17 @@ namespace Shopee_Calculate_Profit
 					{
 						FlatLabel16.Text = TextBox1.Text + "฿";
 					}
-					catch (Exception ex)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex);
-						Exception ex2 = ex;
 						FlatLabel16.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
 						FlatLabel17.Text = TextBox2.Text + "฿";
 					}
-					catch (Exception ex3)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex3);
-						Exception ex4 = ex3;
 						FlatLabel17.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -471,12 +441,9 @@ namespace Shopee_Calculate_Profit
 							FlatLabel22.Text = total_cost.ToString("#,###.##") + "฿";
 						}
 					}
-					catch (Exception ex5)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex5);
-						Exception ex6 = ex5;
 						FlatLabel22.Text = "0฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -487,12 +454,9 @@ namespace Shopee_Calculate_Profit
 						double num5 = num4 = Math.Round(num4);
 						flatLabel.Text = num5.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex7)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex7);
-						Exception ex8 = ex7;
 						FlatLabel28.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -501,12 +465,9 @@ namespace Shopee_Calculate_Profit
 						double num5 = num6 = Math.Round(num6);
 						flatLabel2.Text = num5.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex9)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex9);
-						Exception ex10 = ex9;
 						FlatLabel30.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -515,12 +476,9 @@ namespace Shopee_Calculate_Profit
 						double num5 = num7 = Math.Round(num7);
 						flatLabel3.Text = num5.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex11)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex11);
-						Exception ex12 = ex11;
 						FlatLabel32.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -530,25 +488,19 @@ namespace Shopee_Calculate_Profit
 						flatLabel4.Text = num5.ToString("#,###.##") + "฿";
 						FlatLabel46.Text = "(" + Math.Round(fee_percent).ToString("#,###.##") + "%)";
 					}
-					catch (Exception ex13)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex13);
-						Exception ex14 = ex13;
 						FlatLabel34.Text = Conversions.ToString(0) + "฿";
 						FlatLabel46.Text = "(-)";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
 						double num9 = Conversions.ToDouble(TextBox3.Text);
 						FlatLabel19.Text = num9.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex15)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex15);
-						Exception ex16 = ex15;
 						FlatLabel19.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
@@ -564,34 +516,25 @@ namespace Shopee_Calculate_Profit
 							flatLabel5.Text = num5.ToString("#,###.##") + "฿";
 						}
 					}
-					catch (Exception ex17)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex17);
-						Exception ex18 = ex17;
 						FlatLabel20.Text = "0฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
 						FlatLabel26.Text = total_price_customer.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex19)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex19);
-						Exception ex20 = ex19;
 						FlatLabel26.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					try
 					{
 						FlatLabel37.Text = total_price.ToString("#,###.##") + "฿";
 					}
-					catch (Exception ex21)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(ex21);
-						Exception ex22 = ex21;
 						FlatLabel37.Text = Conversions.ToString(0) + "฿";
-						ProjectData.ClearProjectError();
 					}
 					// Mode 0 shows profit. Mode 1 applies the TextBox15 percentage to the amount
 					// left after extra costs.
@@ -608,13 +551,10 @@ namespace Shopee_Calculate_Profit
 								FlatLabel39.Text = total_sum_cost.ToString("#,###.##") + "฿";
 								FlatLabel47.Text = "(" + Math.Round(cost_persent).ToString("#,###.##") + "%)";
 							}
-							catch (Exception ex23)
+							catch (Exception)
 							{
-								ProjectData.SetProjectError(ex23);
-								Exception ex24 = ex23;
 								FlatLabel39.Text = Conversions.ToString(0) + "฿";
 								FlatLabel47.Text = "(-)";
-								ProjectData.ClearProjectError();
 							}
 						}
 					}
@@ -634,15 +574,12 @@ namespace Shopee_Calculate_Profit
 					}
 					FlatLabel41.Text = program_name;
 				}
-				catch (Exception ex25)
+				catch (Exception)
 				{
 					// Any failure, such as an empty profit percentage box, stops the update with a
 					// message. Labels set before the failure keep their new text and the rest keep
 					// their old text.
-					ProjectData.SetProjectError(ex25);
-					Exception ex26 = ex25;
 					MessageBox.Show("ข้อมูลไม่ถูกต้อง กรุณาตรวจสอบตัวเลขที่กรอก", "ผิดพลาด", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					ProjectData.ClearProjectError();
 				}
 			}
 			else

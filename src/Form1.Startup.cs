@@ -444,19 +444,13 @@ namespace Shopee_Calculate_Profit
 							string @string = new UTF8Encoding().GetString(bytes);
 						}
 					}
-					catch (Exception exception)
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(exception);
-						Exception ex = exception;
-						ProjectData.ClearProjectError();
 					}
 				}
 			}
-			catch (Exception exception2)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(exception2);
-				Exception ex = exception2;
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -507,11 +501,8 @@ namespace Shopee_Calculate_Profit
 						}
 					}
 				}
-				catch (Exception exception)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(exception);
-					Exception ex = exception;
-					ProjectData.ClearProjectError();
 				}
 			}
 		}
@@ -549,11 +540,8 @@ namespace Shopee_Calculate_Profit
 						}
 					}
 					
-					catch (Exception exception )
+					catch (Exception)
 					{
-						ProjectData.SetProjectError(exception);
-						Exception ex = exception;
-						ProjectData.ClearProjectError();
 					}
 					
 					JObject jObject = JObject.Parse(text);
@@ -615,11 +603,8 @@ namespace Shopee_Calculate_Profit
 						enumerator.Dispose();
 					}
 				}
-				catch (Exception exception2)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(exception2);
-					Exception ex = exception2;
-					ProjectData.ClearProjectError();
 				}
 
 			}

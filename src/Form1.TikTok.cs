@@ -35,11 +35,9 @@ public partial class Form1 : Form
 				TextBox23.Text = num.ToString("#,##0.##");
 			}
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
 			TextBox23.Text = Conversions.ToString(0);
-			ProjectData.ClearProjectError();
 		}
 	}
 
@@ -58,11 +56,9 @@ public partial class Form1 : Form
 				TextBox24.Text = num.ToString("#,##0.##");
 			}
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
 			TextBox24.Text = Conversions.ToString(0);
-			ProjectData.ClearProjectError();
 		}
 	}
 
@@ -182,11 +178,9 @@ public partial class Form1 : Form
 					FlatLabel133.Text = num16.ToString("#,###.##");
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				ProjectData.SetProjectError(ex);
 				FlatLabel133.Text = Conversions.ToString(0) + "฿";
-				ProjectData.ClearProjectError();
 			}
 			FlatLabel162.Text = num17.ToString("#,###.##") + "฿";
 			FlatLabel158.Text = num19.ToString("#,###.##") + "฿";
@@ -197,12 +191,10 @@ public partial class Form1 : Form
 					FlatLabel154.Text = num21.ToString("#,###.##") + "฿";
 					FlatLabel135.Text = "(" + Math.Round(num22).ToString("#,###.##") + "%)";
 				}
-				catch (Exception ex3)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(ex3);
 					FlatLabel154.Text = Conversions.ToString(0) + "฿";
 					FlatLabel135.Text = "(-)";
-					ProjectData.ClearProjectError();
 				}
 			}
 			else if (FlatComboBox6.SelectedIndex == 1)
@@ -231,11 +223,9 @@ public partial class Form1 : Form
 				TextBox25.Text = num.ToString("#,##0.##");
 			}
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
 			TextBox25.Text = Conversions.ToString(0);
-			ProjectData.ClearProjectError();
 		}
 	}
 
@@ -249,11 +239,9 @@ public partial class Form1 : Form
 				TextBox26.Text = num.ToString("#,##0.##");
 			}
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
 			TextBox26.Text = Conversions.ToString(0);
-			ProjectData.ClearProjectError();
 		}
 	}
 
