@@ -41,8 +41,7 @@ namespace Shopee_Calculate_Profit
                         var response = client.UploadValues("https://" + myserver + "/api/setting_api_profit_shopee.php", "POST", values);
                         // The body is always decoded as UTF-8, whatever charset the response
                         // declares.
-                        var responseString = new UTF8Encoding().GetString(response);
-                        data = responseString;
+                        data = new UTF8Encoding().GetString(response);
                     }
                 }
                 catch (Exception ex)
@@ -80,16 +79,14 @@ namespace Shopee_Calculate_Profit
                 }
                 // The reply must be a JSON object at the top level. Otherwise parsing throws and
                 // the outer catch applies the saved rates.
-                var jObject = JObject.Parse(JObject.Parse(data).ToString());
+                var jObject = JObject.Parse(data);
                 // Only the top-level "data" property is used. The others are walked over and
                 // ignored.
                 foreach (JProperty item in jObject.Children().ToList())
                 {
-                    item.CreateReader();
-                    string name = item.Name;
                     // Passing false makes this a binary, case-sensitive comparison, so a property
                     // named "Data" would not match.
-                    if (Operators.CompareString(name, "data", false) == 0)
+                    if (Operators.CompareString(item.Name, "data", false) == 0)
                     {
                         // Every element of "data" is handled on its own. With several elements,
                         // the prompt can appear once per element, and the last element processed

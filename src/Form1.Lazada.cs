@@ -147,8 +147,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            var client = new System.Net.WebClient();
-            try
+            using (var client = new System.Net.WebClient())
             {
                 var reqparm = new System.Collections.Specialized.NameValueCollection();
                 reqparm.Add("act", "useronline");
@@ -156,16 +155,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 reqparm.Add("comname", comname);
                 reqparm.Add("hwid", hwid);
                 reqparm.Add("timelife", Conversions.ToString(Math.Abs(total_timelife)));
-                var responsebytes = client.UploadValues("https://" + myserver + "/api/app-useronline.php", "POST", reqparm);
-                string responsebody;
-                {
-                    var withBlock = new System.Text.UTF8Encoding();
-                    responsebody = withBlock.GetString(responsebytes);
-                }
-            }
-            finally
-            {
-                ((IDisposable)client).Dispose();
+                client.UploadValues("https://" + myserver + "/api/app-useronline.php", "POST", reqparm);
             }
         }
         catch (Exception)
@@ -235,8 +225,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox10.Text != "0";
-            if (numberEmpty)
+            if (TextBox10.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox10.Text);
                 TextBox10.Text = _orgnumber.ToString("#,##0.##");
@@ -257,8 +246,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox11.Text != "0";
-            if (numberEmpty)
+            if (TextBox11.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox11.Text);
                 TextBox11.Text = _orgnumber.ToString("#,##0.##");
@@ -279,8 +267,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox12.Text != "0";
-            if (numberEmpty)
+            if (TextBox12.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox12.Text);
                 TextBox12.Text = _orgnumber.ToString("#,##0.##");
@@ -301,8 +288,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox13.Text != "0";
-            if (numberEmpty)
+            if (TextBox13.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox13.Text);
                 TextBox13.Text = _orgnumber.ToString("#,##0.##");
@@ -323,8 +309,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox14.Text != "0";
-            if (numberEmpty)
+            if (TextBox14.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox14.Text);
                 TextBox14.Text = _orgnumber.ToString("#,##0.##");
@@ -345,8 +330,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox16.Text != "0";
-            if (numberEmpty)
+            if (TextBox16.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox16.Text);
                 TextBox16.Text = _orgnumber.ToString("#,##0.##");
@@ -367,8 +351,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox17.Text != "0";
-            if (numberEmpty)
+            if (TextBox17.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox17.Text);
                 TextBox17.Text = _orgnumber.ToString("#,##0.##");
@@ -382,8 +365,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void btnRound4_Click(object sender, EventArgs e)
     {
-        bool numberClick = !string.IsNullOrEmpty(TextBox10.Text) & (!string.IsNullOrEmpty(TextBox11.Text) & TextBox11.Text != "0") & (!string.IsNullOrEmpty(TextBox12.Text) & TextBox12.Text != "0");
-        if (numberClick)
+        if (!string.IsNullOrEmpty(TextBox10.Text) & (!string.IsNullOrEmpty(TextBox11.Text) & TextBox11.Text != "0") & (!string.IsNullOrEmpty(TextBox12.Text) & TextBox12.Text != "0"))
         {
             try
             {
@@ -629,8 +611,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox18.Text != "0";
-            if (numberEmpty)
+            if (TextBox18.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox18.Text);
                 TextBox18.Text = _orgnumber.ToString("#,##0.##");
@@ -651,8 +632,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox19.Text != "0";
-            if (numberEmpty)
+            if (TextBox19.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox19.Text);
                 TextBox19.Text = _orgnumber.ToString("#,##0.##");
@@ -673,8 +653,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox20.Text != "0";
-            if (numberEmpty)
+            if (TextBox20.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox20.Text);
                 TextBox20.Text = _orgnumber.ToString("#,##0.##");
@@ -695,8 +674,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox21.Text != "0";
-            if (numberEmpty)
+            if (TextBox21.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox21.Text);
                 TextBox21.Text = _orgnumber.ToString("#,##0.##");
@@ -717,8 +695,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         try
         {
-            bool numberEmpty = TextBox22.Text != "0";
-            if (numberEmpty)
+            if (TextBox22.Text != "0")
             {
                 double _orgnumber = Conversions.ToDouble(TextBox22.Text);
                 TextBox22.Text = _orgnumber.ToString("#,##0.##");

@@ -271,8 +271,7 @@ namespace Shopee_Calculate_Profit
 			{
 				CreateParams createParams = base.CreateParams;
 				createParams.Style = 655360;
-				CreateParams result = createParams;
-				return result;
+				return createParams;
 			}
 		}
 
@@ -450,9 +449,7 @@ namespace Shopee_Calculate_Profit
 						// Round-trips through "#,###.##" and then rounds to whole baht. A zero fee
 						// formats with no digits and fails to parse, so the catch shows 0฿.
 						double num4 = Conversions.ToDouble(total_payment_fee.ToString("#,###.##"));
-						FlatLabel flatLabel = FlatLabel28;
-						double num5 = num4 = Math.Round(num4);
-						flatLabel.Text = num5.ToString("#,###.##") + "฿";
+						FlatLabel28.Text = Math.Round(num4).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -461,9 +458,7 @@ namespace Shopee_Calculate_Profit
 					try
 					{
 						double num6 = Conversions.ToDouble(total_program_fee.ToString("#,###.##"));
-						FlatLabel flatLabel2 = FlatLabel30;
-						double num5 = num6 = Math.Round(num6);
-						flatLabel2.Text = num5.ToString("#,###.##") + "฿";
+						FlatLabel30.Text = Math.Round(num6).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -472,9 +467,7 @@ namespace Shopee_Calculate_Profit
 					try
 					{
 						double num7 = Conversions.ToDouble(non_mall_fee.ToString("#,###.##"));
-						FlatLabel flatLabel3 = FlatLabel32;
-						double num5 = num7 = Math.Round(num7);
-						flatLabel3.Text = num5.ToString("#,###.##") + "฿";
+						FlatLabel32.Text = Math.Round(num7).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -483,9 +476,7 @@ namespace Shopee_Calculate_Profit
 					try
 					{
 						double num8 = Conversions.ToDouble(total_fee.ToString("#,###.##"));
-						FlatLabel flatLabel4 = FlatLabel34;
-						double num5 = num8 = Math.Round(num8);
-						flatLabel4.Text = num5.ToString("#,###.##") + "฿";
+						FlatLabel34.Text = Math.Round(num8).ToString("#,###.##") + "฿";
 						FlatLabel46.Text = "(" + Math.Round(fee_percent).ToString("#,###.##") + "%)";
 					}
 					catch (Exception)
@@ -511,9 +502,7 @@ namespace Shopee_Calculate_Profit
 						}
 						else
 						{
-							FlatLabel flatLabel5 = FlatLabel20;
-							double num5 = Convert.ToDouble(TextBox4.Text);
-							flatLabel5.Text = num5.ToString("#,###.##") + "฿";
+							FlatLabel20.Text = Convert.ToDouble(TextBox4.Text).ToString("#,###.##") + "฿";
 						}
 					}
 					catch (Exception)
