@@ -255,38 +255,18 @@ namespace Shopee_Calculate_Profit
 			this.FlatLabel40.Visible = true;
 			this.FlatLabel39.Visible = true;
 			this.FlatLabel47.Visible = true;
-			// The control is copied to a local because AssignValidation takes it by ref. It is
-			// written back in case the call replaces it.
-			TextBox vsbTextbox1 = this.TextBox1;
-			Module1.AssignValidation(ref vsbTextbox1, Module1.ValidationType.Only_Numbers);
-			this.TextBox1 = vsbTextbox1;
-			TextBox vsbTextbox2 = this.TextBox2;
-			Module1.AssignValidation(ref vsbTextbox2, Module1.ValidationType.Only_Numbers);
-			this.TextBox2 = vsbTextbox2;
-			TextBox vsbTextbox3 = this.TextBox3;
-			Module1.AssignValidation(ref vsbTextbox3, Module1.ValidationType.Only_Numbers);
-			this.TextBox3 = vsbTextbox3;
-			TextBox vsbTextbox4 = this.TextBox4;
-			Module1.AssignValidation(ref vsbTextbox4, Module1.ValidationType.Only_Numbers);
-			this.TextBox4 = vsbTextbox4;
-			TextBox vsbTextbox5 = this.TextBox5;
-			Module1.AssignValidation(ref vsbTextbox5, Module1.ValidationType.Only_Numbers);
-			this.TextBox5 = vsbTextbox5;
-			TextBox vsbTextbox6 = this.TextBox6;
-			Module1.AssignValidation(ref vsbTextbox6, Module1.ValidationType.Only_Numbers);
-			this.TextBox6 = vsbTextbox6;
-			TextBox vsbTextbox7 = this.TextBox7;
-			Module1.AssignValidation(ref vsbTextbox7, Module1.ValidationType.Only_Numbers);
-			this.TextBox7 = vsbTextbox7;
+			InputValidation.AssignValidation(this.TextBox1, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox2, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox3, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox4, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox5, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox6, InputValidation.ValidationType.Only_Numbers);
+			InputValidation.AssignValidation(this.TextBox7, InputValidation.ValidationType.Only_Numbers);
 			// TextBox15 is hidden above but still gets numeric validation, so it is ready when
 			// shown.
-			TextBox vsbTextbox8 = this.TextBox15;
-			Module1.AssignValidation(ref vsbTextbox8, Module1.ValidationType.Only_Numbers);
-			this.TextBox15 = vsbTextbox8;
-			TextBox vsbTextbox9 = this.TextBox9;
+			InputValidation.AssignValidation(this.TextBox15, InputValidation.ValidationType.Only_Numbers);
 			// This is the only box limited to characters; all the others accept only numbers.
-			Module1.AssignValidation(ref vsbTextbox9, Module1.ValidationType.Only_Characters);
-			this.TextBox9 = vsbTextbox9;
+			InputValidation.AssignValidation(this.TextBox9, InputValidation.ValidationType.Only_Characters);
 			this.FlatComboBox1.SelectedIndex = 0;
 			this.FlatComboBox2.SelectedIndex = 0;
 			this.FlatComboBox3.SelectedIndex = 1;
@@ -346,74 +326,40 @@ namespace Shopee_Calculate_Profit
 			
 			this.FlatComboBox4.SelectedIndex = 0;
 			
-			TextBox vsbTextbox10 = this.TextBox10;
-			Module1.AssignValidation(ref vsbTextbox10, Module1.ValidationType.Only_Numbers);
-			this.TextBox10 = vsbTextbox10;
+			InputValidation.AssignValidation(this.TextBox10, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox11 = this.TextBox11;
-			Module1.AssignValidation(ref vsbTextbox11, Module1.ValidationType.Only_Numbers);
-			this.TextBox11 = vsbTextbox11;
+			InputValidation.AssignValidation(this.TextBox11, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox12 = this.TextBox12;
-			Module1.AssignValidation(ref vsbTextbox12, Module1.ValidationType.Only_Numbers);
-			this.TextBox12 = vsbTextbox12;
+			InputValidation.AssignValidation(this.TextBox12, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox13 = this.TextBox13;
-			Module1.AssignValidation(ref vsbTextbox13, Module1.ValidationType.Only_Numbers);
-			this.TextBox13 = vsbTextbox13;
+			InputValidation.AssignValidation(this.TextBox13, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox14 = this.TextBox14;
-			Module1.AssignValidation(ref vsbTextbox14, Module1.ValidationType.Only_Numbers);
-			this.TextBox14 = vsbTextbox14;
+			InputValidation.AssignValidation(this.TextBox14, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox16 = this.TextBox16;
-			Module1.AssignValidation(ref vsbTextbox16, Module1.ValidationType.Only_Numbers);
-			this.TextBox16 = vsbTextbox16;
+			InputValidation.AssignValidation(this.TextBox16, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox17 = this.TextBox17;
-			Module1.AssignValidation(ref vsbTextbox17, Module1.ValidationType.Only_Numbers);
-			this.TextBox17 = vsbTextbox17;
+			InputValidation.AssignValidation(this.TextBox17, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox18 = this.TextBox8;
-			Module1.AssignValidation(ref vsbTextbox18, Module1.ValidationType.Only_Numbers);
-			this.TextBox8 = vsbTextbox18;
+			InputValidation.AssignValidation(this.TextBox8, InputValidation.ValidationType.Only_Numbers);
 			this.FlatComboBox6.SelectedIndex = 0;
 			
-			TextBox vsbTextbox19 = this.TextBox18;
-			Module1.AssignValidation(ref vsbTextbox19, Module1.ValidationType.Only_Numbers);
-			this.TextBox18 = vsbTextbox19;
+			InputValidation.AssignValidation(this.TextBox18, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox20 = this.TextBox19;
-			Module1.AssignValidation(ref vsbTextbox20, Module1.ValidationType.Only_Numbers);
-			this.TextBox19 = vsbTextbox20;
+			InputValidation.AssignValidation(this.TextBox19, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox21 = this.TextBox20;
-			Module1.AssignValidation(ref vsbTextbox21, Module1.ValidationType.Only_Numbers);
-			this.TextBox20 = vsbTextbox21;
+			InputValidation.AssignValidation(this.TextBox20, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox22 = this.TextBox21;
-			Module1.AssignValidation(ref vsbTextbox22, Module1.ValidationType.Only_Numbers);
-			this.TextBox21 = vsbTextbox22;
+			InputValidation.AssignValidation(this.TextBox21, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox23 = this.TextBox22;
-			Module1.AssignValidation(ref vsbTextbox23, Module1.ValidationType.Only_Numbers);
-			this.TextBox22 = vsbTextbox23;
+			InputValidation.AssignValidation(this.TextBox22, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox24 = this.TextBox23;
-			Module1.AssignValidation(ref vsbTextbox24, Module1.ValidationType.Only_Numbers);
-			this.TextBox23 = vsbTextbox24;
+			InputValidation.AssignValidation(this.TextBox23, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox25 = this.TextBox24;
-			Module1.AssignValidation(ref vsbTextbox25, Module1.ValidationType.Only_Numbers);
-			this.TextBox24 = vsbTextbox25;
+			InputValidation.AssignValidation(this.TextBox24, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox26 = this.TextBox25;
-			Module1.AssignValidation(ref vsbTextbox26, Module1.ValidationType.Only_Numbers);
-			this.TextBox25 = vsbTextbox26;
+			InputValidation.AssignValidation(this.TextBox25, InputValidation.ValidationType.Only_Numbers);
 			
-			TextBox vsbTextbox27 = this.TextBox26;
-			Module1.AssignValidation(ref vsbTextbox27, Module1.ValidationType.Only_Numbers);
-			this.TextBox26 = vsbTextbox27;
+			InputValidation.AssignValidation(this.TextBox26, InputValidation.ValidationType.Only_Numbers);
 			
 		}
 
@@ -425,28 +371,18 @@ namespace Shopee_Calculate_Profit
 		{
 			try
 			{
-				checked
+				using (WebClient webClient = new WebClient())
 				{
-					try
-					{
-						using (WebClient webClient = new WebClient())
-						{
-							NameValueCollection nameValueCollection = new NameValueCollection();
-							nameValueCollection.Add("act", "history");
-							nameValueCollection.Add("platform", "shopee");
-							nameValueCollection.Add("comname", this.comname);
-							nameValueCollection.Add("hwid", this.hwid);
-							// Sent as an absolute number, so days left and days overdue arrive at
-							// the server as the same value.
-							nameValueCollection.Add("timelife", Conversions.ToString(Math.Abs(this.total_timelife)));
-							nameValueCollection.Add("fee_version", MySettingsProperty.Settings.config_version);
-							byte[] bytes = webClient.UploadValues("https://" + this.myserver + "/api/app-history.php", "POST", nameValueCollection);
-							string @string = new UTF8Encoding().GetString(bytes);
-						}
-					}
-					catch (Exception)
-					{
-					}
+					NameValueCollection nameValueCollection = new NameValueCollection();
+					nameValueCollection.Add("act", "history");
+					nameValueCollection.Add("platform", "shopee");
+					nameValueCollection.Add("comname", this.comname);
+					nameValueCollection.Add("hwid", this.hwid);
+					// Sent as an absolute number, so days left and days overdue arrive at
+					// the server as the same value.
+					nameValueCollection.Add("timelife", Conversions.ToString(Math.Abs(this.total_timelife)));
+					nameValueCollection.Add("fee_version", MySettingsProperty.Settings.config_version);
+					webClient.UploadValues("https://" + this.myserver + "/api/app-history.php", "POST", nameValueCollection);
 				}
 			}
 			catch (Exception)
@@ -460,50 +396,42 @@ namespace Shopee_Calculate_Profit
 		/// </summary>
 		private void check_version()
 		{
-			checked
+			try
 			{
-				try
+				using (WebClient webClient = new WebClient())
 				{
-					using (WebClient webClient = new WebClient())
+					string text = webClient.DownloadString("https://" + this.myserver + "/api/version_shopee_profit.ini");
+					string[] fields = text.Split(new char[]
 					{
-						string text = webClient.DownloadString("https://" + this.myserver + "/api/version_shopee_profit.ini");
-						string html = text;
-						string[] array = html.Split(new char[]
+						'|'
+					});
+					if (Operators.CompareString(fields[0], "version", false) == 0)
+					{
+						// Any difference from the local version triggers the prompt, whether
+						// the server's version is newer or not.
+						if (Operators.CompareString(fields[1], MySettingsProperty.Settings.app_version, false) != 0)
 						{
-							'|'
-						});
-						bool flag = Operators.CompareString(array[0], "version", false) == 0;
-						if (flag)
-						{
-							// Any difference from the local version triggers the prompt, whether
-							// the server's version is newer or not.
-							bool flag2 = Operators.CompareString(array[1], MySettingsProperty.Settings.app_version, false) != 0;
-							if (flag2)
+							DialogResult dialogResult = MessageBox.Show("มีเวอร์ชั่นใหม่ให้อัพเดตแล้ว คุณต้องการดาวโหลดเวอร์ชั่นใหม่เลยหรือไม่?", "มีรายการอัพเดต", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
+							if (dialogResult == DialogResult.OK)
 							{
-								DialogResult dialogResult = MessageBox.Show("มีเวอร์ชั่นใหม่ให้อัพเดตแล้ว คุณต้องการดาวโหลดเวอร์ชั่นใหม่เลยหรือไม่?", "มีรายการอัพเดต", MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
-								bool flag3 = dialogResult == DialogResult.OK;
-								if (flag3)
+								Uri downloadUri;
+								// Only an absolute http or https address is opened. Otherwise
+								// nothing is launched and the program keeps running.
+								if (Uri.TryCreate(fields[2], UriKind.Absolute, out downloadUri) && (downloadUri.Scheme == Uri.UriSchemeHttps || downloadUri.Scheme == Uri.UriSchemeHttp))
 								{
-									Uri downloadUri;
-									// Only an absolute http or https address is opened. Otherwise
-									// nothing is launched and the program keeps running.
-									bool flag4 = Uri.TryCreate(array[2], UriKind.Absolute, out downloadUri) && (downloadUri.Scheme == Uri.UriSchemeHttps || downloadUri.Scheme == Uri.UriSchemeHttp);
-									if (flag4)
-									{
-										// Process.Start with a web address opens it in the default
-										// browser. The program then exits so the user can install
-										// the download.
-										Process.Start(downloadUri.AbsoluteUri);
-										Application.Exit();
-									}
+									// Process.Start with a web address opens it in the default
+									// browser. The program then exits so the user can install
+									// the download.
+									Process.Start(downloadUri.AbsoluteUri);
+									Application.Exit();
 								}
 							}
 						}
 					}
 				}
-				catch (Exception)
-				{
-				}
+			}
+			catch (Exception)
+			{
 			}
 		}
 
@@ -514,99 +442,59 @@ namespace Shopee_Calculate_Profit
 		/// </summary>
 		private void get_list()
 		{
-			checked
+			try
 			{
-				List<JToken>.Enumerator enumerator = default(List<JToken>.Enumerator);
-				IEnumerator<JToken> enumerator2 = default(IEnumerator<JToken>);
-				
-				
+				// If the request fails, text stays empty and JObject.Parse throws into the
+				// outer catch. ListView1.Items.Clear has not run yet at that point, so the
+				// previous rows remain.
+				string text = "";
+
 				try
 				{
-					// If the request fails, text stays empty and JObject.Parse throws into the
-					// outer catch. ListView1.Items.Clear has not run yet at that point, so the
-					// previous rows remain.
-					string text = "";
-					
-					try
+					using (WebClient webClient = new WebClient())
 					{
-						using (WebClient webClient = new WebClient())
-						{
-							NameValueCollection nameValueCollection = new NameValueCollection();
-							nameValueCollection.Add("act", "list");
-							nameValueCollection.Add("hwid", this.hwid);
-							byte[] bytes = webClient.UploadValues("https://" + this.myserver + "/api/list_history.php", "POST", nameValueCollection);
-							string @string = new UTF8Encoding().GetString(bytes);
-							text = @string;
-						}
-					}
-					
-					catch (Exception)
-					{
-					}
-					
-					JObject jObject = JObject.Parse(text);
-					JObject jObject2 = JObject.Parse(jObject.ToString());
-					List<JToken> list = jObject2.Children().ToList<JToken>();
-					this.Invoke(new MethodInvoker(this.ListView1.Items.Clear));
-					string text2 = "";
-					try
-					{
-						enumerator = list.GetEnumerator();
-						while (enumerator.MoveNext())
-						{
-							// The cast holds because every child of a JObject is a JProperty.
-							JProperty jProperty = (JProperty)enumerator.Current;
-							jProperty.CreateReader();
-							string name = jProperty.Name;
-							// Only the "data" property is read; any other top-level property is
-							// ignored.
-							bool flag = Operators.CompareString(name, "data", false) == 0;
-							if (flag)
-							{
-								try
-								{
-									enumerator2 = ((IEnumerable<JToken>)jProperty.Value).GetEnumerator();
-									while (enumerator2.MoveNext())
-									{
-										JToken current = enumerator2.Current;
-										// Each entry must have "key", "timelife" and "time". A
-										// missing one throws, ends the loop, and leaves the rows
-										// already added in place.
-										string text3 = current["key"].ToString();
-										string text4 = current["timelife"].ToString();
-										string text5 = current["time"].ToString();
-										// Rows are numbered from 1 in the order the server returns
-										// them.
-										text2 = Conversions.ToString(this.ListView1.Items.Count + 1);
-										ListViewItem listViewItem = new ListViewItem(text2);
-										listViewItem.UseItemStyleForSubItems = false;
-										listViewItem.SubItems.Add(text3);
-										listViewItem.SubItems.Add(text4 + " วัน");
-										listViewItem.SubItems.Add(text5);
-										this.Invoke(new Func<ListViewItem, ListViewItem>(this.ListView1.Items.Add), listViewItem);
-									}
-								}
-								finally
-								{
-									if (enumerator2 != null)
-									{
-										enumerator2.Dispose();
-									}
-								}
-							}
-						}
-					}
-					finally
-					{
-						// List<T>.Enumerator is a struct, so this Dispose call needs no null
-						// check, unlike enumerator2 above.
-						enumerator.Dispose();
+						NameValueCollection nameValueCollection = new NameValueCollection();
+						nameValueCollection.Add("act", "list");
+						nameValueCollection.Add("hwid", this.hwid);
+						byte[] bytes = webClient.UploadValues("https://" + this.myserver + "/api/list_history.php", "POST", nameValueCollection);
+						text = new UTF8Encoding().GetString(bytes);
 					}
 				}
 				catch (Exception)
 				{
 				}
 
+				JObject jObject = JObject.Parse(text);
+				this.Invoke(new MethodInvoker(this.ListView1.Items.Clear));
+				// Every child of a JObject is a JProperty. Only the "data" property is read;
+				// any other top-level property is ignored.
+				foreach (JProperty jProperty in jObject.Children())
+				{
+					if (Operators.CompareString(jProperty.Name, "data", false) == 0)
+					{
+						foreach (JToken current in jProperty.Value)
+						{
+							// Each entry must have "key", "timelife" and "time". A
+							// missing one throws, ends the loop, and leaves the rows
+							// already added in place.
+							string key = current["key"].ToString();
+							string days = current["timelife"].ToString();
+							string time = current["time"].ToString();
+							// Rows are numbered from 1 in the order the server returns
+							// them.
+							string number = Conversions.ToString(this.ListView1.Items.Count + 1);
+							ListViewItem listViewItem = new ListViewItem(number);
+							listViewItem.UseItemStyleForSubItems = false;
+							listViewItem.SubItems.Add(key);
+							listViewItem.SubItems.Add(days + " วัน");
+							listViewItem.SubItems.Add(time);
+							this.Invoke(new Func<ListViewItem, ListViewItem>(this.ListView1.Items.Add), listViewItem);
+						}
+					}
+				}
+			}
+			catch (Exception)
+			{
 			}
 		}
 	}

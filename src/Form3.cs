@@ -16,9 +16,7 @@ namespace Shopee_Calculate_Profit
 		{
 			FlatComboBox1.SelectedIndex = 0;
 			FlatComboBox2.SelectedIndex = 0;
-			TextBox vsbTextbox1 = TextBox1;
-			Module1.AssignValidation(ref vsbTextbox1, Module1.ValidationType.Only_Numbers);
-			TextBox1 = vsbTextbox1;
+			InputValidation.AssignValidation(TextBox1, InputValidation.ValidationType.Only_Numbers);
 		}
 
 		private void btnRound_Click(object sender, EventArgs e)

@@ -9,7 +9,7 @@ namespace Shopee_Calculate_Profit
 	/// digits. Control keys such as Backspace always pass.
 	/// </summary>
 	[StandardModule]
-	internal sealed class Module1
+	internal sealed class InputValidation
 	{
 		public enum ValidationType
 		{
@@ -17,7 +17,7 @@ namespace Shopee_Calculate_Profit
 			Only_Characters
 		}
 
-		public static void AssignValidation(ref TextBox CTRL, ValidationType Validation_Type)
+		public static void AssignValidation(TextBox CTRL, ValidationType Validation_Type)
 		{
 			if (Validation_Type == ValidationType.Only_Numbers)
 			{
