@@ -374,13 +374,13 @@ public partial class Form1 : System.Windows.Forms.Form
 
 
                 // ## Total Cost
-                double txtTotalCost = Convert.ToDouble(TextBox14.Text);
+                double box_cost = Convert.ToDouble(TextBox14.Text);
 
-                double txtCostShip = Convert.ToDouble(TextBox16.Text);
+                double package_cost = Convert.ToDouble(TextBox16.Text);
 
-                double txtCostTransfer = Convert.ToDouble(TextBox17.Text);
+                double other_cost = Convert.ToDouble(TextBox17.Text);
 
-                total_cost_lazada = txtTotalCost + txtCostShip + txtCostTransfer;
+                total_cost_lazada = box_cost + package_cost + other_cost;
                 // ## Total Cost
 
 
@@ -541,7 +541,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
                 total_sum_cost_lazada = total_price_lazada - Conversions.ToDouble(TextBox11.Text) - total_cost_lazada;
 
-                cost_persent_lazada = total_sum_cost_lazada / Convert.ToDouble(TextBox11.Text) * 100d;
+                cost_percent_lazada = total_sum_cost_lazada / Convert.ToDouble(TextBox11.Text) * 100d;
                 // ## total/percent cost calculation
 
 
@@ -557,7 +557,7 @@ public partial class Form1 : System.Windows.Forms.Form
                         try
                         {
                             FlatLabel73.Text = total_sum_cost_lazada.ToString("#,###.##") + "฿";
-                            FlatLabel42.Text = "(" + Math.Round(cost_persent_lazada).ToString("#,###.##") + "%)";
+                            FlatLabel42.Text = "(" + Math.Round(cost_percent_lazada).ToString("#,###.##") + "%)";
                         }
                         catch (Exception)
                         {

@@ -278,7 +278,7 @@ namespace Shopee_Calculate_Profit
 		private void btnRound_Click(object sender, EventArgs e)
 		{
 			// CompareString treats null as an empty string, so these tests reject blank boxes.
-			// TextBox2 must also be non-zero because cost_persent divides by it.
+			// TextBox2 must also be non-zero because cost_percent divides by it.
 			if (Operators.CompareString(TextBox1.Text, null, TextCompare: false) != 0 && Operators.CompareString(TextBox3.Text, null, TextCompare: false) != 0 && Operators.CompareString(TextBox3.Text, "0", TextCompare: false) != 0 && Operators.CompareString(TextBox2.Text, null, TextCompare: false) != 0 && Operators.CompareString(TextBox2.Text, "0", TextCompare: false) != 0)
 			{
 				try
@@ -293,10 +293,10 @@ namespace Shopee_Calculate_Profit
 					{
 						product = 2;
 					}
-					double num = Convert.ToDouble(TextBox5.Text);
-					double num2 = Convert.ToDouble(TextBox6.Text);
-					double num3 = Convert.ToDouble(TextBox7.Text);
-					total_cost = num + num2 + num3;
+					double box_cost = Convert.ToDouble(TextBox5.Text);
+					double package_cost = Convert.ToDouble(TextBox6.Text);
+					double other_cost = Convert.ToDouble(TextBox7.Text);
+					total_cost = box_cost + package_cost + other_cost;
 					price = Conversions.ToDouble(TextBox1.Text);
 					promo = Conversions.ToDouble(TextBox4.Text);
 					total_price = price - promo;
@@ -411,7 +411,7 @@ namespace Shopee_Calculate_Profit
 					total_sum_cost = total_price - Conversions.ToDouble(TextBox2.Text) - total_cost;
 					fee_percent = total_fee / total_price_customer * 100.0;
 					// Profit relative to TextBox2: 309 / 500 * 100 = 61.8.
-					cost_persent = total_sum_cost / Convert.ToDouble(TextBox2.Text) * 100.0;
+					cost_percent = total_sum_cost / Convert.ToDouble(TextBox2.Text) * 100.0;
 					try
 					{
 						FlatLabel16.Text = TextBox1.Text + "฿";
@@ -448,8 +448,8 @@ namespace Shopee_Calculate_Profit
 					{
 						// Round-trips through "#,###.##" and then rounds to whole baht. A zero fee
 						// formats with no digits and fails to parse, so the catch shows 0฿.
-						double num4 = Conversions.ToDouble(total_payment_fee.ToString("#,###.##"));
-						FlatLabel28.Text = Math.Round(num4).ToString("#,###.##") + "฿";
+						double payment_fee = Conversions.ToDouble(total_payment_fee.ToString("#,###.##"));
+						FlatLabel28.Text = Math.Round(payment_fee).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -457,8 +457,8 @@ namespace Shopee_Calculate_Profit
 					}
 					try
 					{
-						double num6 = Conversions.ToDouble(total_program_fee.ToString("#,###.##"));
-						FlatLabel30.Text = Math.Round(num6).ToString("#,###.##") + "฿";
+						double program_fee = Conversions.ToDouble(total_program_fee.ToString("#,###.##"));
+						FlatLabel30.Text = Math.Round(program_fee).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -466,8 +466,8 @@ namespace Shopee_Calculate_Profit
 					}
 					try
 					{
-						double num7 = Conversions.ToDouble(non_mall_fee.ToString("#,###.##"));
-						FlatLabel32.Text = Math.Round(num7).ToString("#,###.##") + "฿";
+						double sales_fee = Conversions.ToDouble(non_mall_fee.ToString("#,###.##"));
+						FlatLabel32.Text = Math.Round(sales_fee).ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -475,8 +475,8 @@ namespace Shopee_Calculate_Profit
 					}
 					try
 					{
-						double num8 = Conversions.ToDouble(total_fee.ToString("#,###.##"));
-						FlatLabel34.Text = Math.Round(num8).ToString("#,###.##") + "฿";
+						double fees = Conversions.ToDouble(total_fee.ToString("#,###.##"));
+						FlatLabel34.Text = Math.Round(fees).ToString("#,###.##") + "฿";
 						FlatLabel46.Text = "(" + Math.Round(fee_percent).ToString("#,###.##") + "%)";
 					}
 					catch (Exception)
@@ -486,8 +486,8 @@ namespace Shopee_Calculate_Profit
 					}
 					try
 					{
-						double num9 = Conversions.ToDouble(TextBox3.Text);
-						FlatLabel19.Text = num9.ToString("#,###.##") + "฿";
+						double shipping = Conversions.ToDouble(TextBox3.Text);
+						FlatLabel19.Text = shipping.ToString("#,###.##") + "฿";
 					}
 					catch (Exception)
 					{
@@ -538,7 +538,7 @@ namespace Shopee_Calculate_Profit
 							try
 							{
 								FlatLabel39.Text = total_sum_cost.ToString("#,###.##") + "฿";
-								FlatLabel47.Text = "(" + Math.Round(cost_persent).ToString("#,###.##") + "%)";
+								FlatLabel47.Text = "(" + Math.Round(cost_percent).ToString("#,###.##") + "%)";
 							}
 							catch (Exception)
 							{
@@ -551,14 +551,14 @@ namespace Shopee_Calculate_Profit
 					{
 						// Adds TextBox2 back: net income minus total_cost. From the example above
 						// this is 809.
-						double num10 = total_sum_cost + Convert.ToDouble(TextBox2.Text);
+						double operating_cost = total_sum_cost + Convert.ToDouble(TextBox2.Text);
 						// TextBox15 percent of that amount plus TextBox2. At 10% this is 80.9 +
 						// 500 = 580.9.
-						double num11 = Convert.ToDouble(TextBox15.Text) * num10 / 100.0 + Convert.ToDouble(TextBox2.Text);
+						double price_for_resell = Convert.ToDouble(TextBox15.Text) * operating_cost / 100.0 + Convert.ToDouble(TextBox2.Text);
 						// The part above TextBox2; 80.9 in the example.
-						double num12 = num11 - Convert.ToDouble(TextBox2.Text);
-						FlatLabel91.Text = num11.ToString("#,###.##") + "฿";
-						FlatLabel94.Text = num12.ToString("#,###.##") + "฿";
+						double calcPercentProfit = price_for_resell - Convert.ToDouble(TextBox2.Text);
+						FlatLabel91.Text = price_for_resell.ToString("#,###.##") + "฿";
+						FlatLabel94.Text = calcPercentProfit.ToString("#,###.##") + "฿";
 						FlatLabel39.Text = total_sum_cost.ToString("#,###.##") + "฿";
 					}
 					FlatLabel41.Text = program_name;

@@ -115,81 +115,81 @@ public partial class Form1 : Form
 	{
 		if (TextBox18.Text != "0" & TextBox19.Text != "0")
 		{
-			double num = Convert.ToDouble(TextBox26.Text);
-			double num2 = Convert.ToDouble(TextBox19.Text);
-			double num3 = Convert.ToDouble(TextBox22.Text);
-			double num4 = Convert.ToDouble(TextBox23.Text);
-			double num5 = Convert.ToDouble(TextBox24.Text);
-			double num6 = num3 + num4 + num5;
-			double num7 = Conversions.ToDouble(TextBox18.Text);
-			double num8 = Conversions.ToDouble(TextBox20.Text);
-			double num9 = Conversions.ToDouble(TextBox21.Text);
-			double num10 = num7 - num8;
-			double num11 = num7 - num8 - num9;
-			double num12 = default(double);
-			if (num11 < small_price_tiktok)
+			double affiliate_percent = Convert.ToDouble(TextBox26.Text);
+			double product_cost = Convert.ToDouble(TextBox19.Text);
+			double box_cost = Convert.ToDouble(TextBox22.Text);
+			double package_cost = Convert.ToDouble(TextBox23.Text);
+			double other_cost = Convert.ToDouble(TextBox24.Text);
+			double extra_cost = box_cost + package_cost + other_cost;
+			double sale_price = Conversions.ToDouble(TextBox18.Text);
+			double discount = Conversions.ToDouble(TextBox20.Text);
+			double shop_discount = Conversions.ToDouble(TextBox21.Text);
+			double discounted_price = sale_price - discount;
+			double order_amount = sale_price - discount - shop_discount;
+			double small_order_fee;
+			if (order_amount < small_price_tiktok)
 			{
-				num12 = small_price_tiktok - num11;
+				small_order_fee = small_price_tiktok - order_amount;
 			}
 			else
 			{
-				num12 = 0.0;
+				small_order_fee = 0.0;
 			}
-			double num13 = num7 - num8 - num9;
-			double num14 = num13 * config_payment_1_tiktok / 100.0;
-			if (num14 < config_payment_3_tiktok)
+			double fee_base = sale_price - discount - shop_discount;
+			double sales_fee = fee_base * config_payment_1_tiktok / 100.0;
+			if (sales_fee < config_payment_3_tiktok)
 			{
-				num14 = config_payment_3_tiktok;
+				sales_fee = config_payment_3_tiktok;
 			}
-			double num15 = num10 * config_payment_2_tiktok / 100.0;
-			double num16 = default(double);
-			if (num != 0.0)
+			double commission_fee = discounted_price * config_payment_2_tiktok / 100.0;
+			double affiliate_fee;
+			if (affiliate_percent != 0.0)
 			{
-				num16 = num13 * num / 100.0;
+				affiliate_fee = fee_base * affiliate_percent / 100.0;
 			}
 			else
 			{
-				num16 = 0.0;
+				affiliate_fee = 0.0;
 			}
-			double num17 = num14 + num15 + num16;
-			double num18 = num7 - num8 - num9 + num12;
-			double num19 = num7 - num8 - num17;
-			double num20 = num17 / num19 * 100.0;
-			FlatLabel136.Text = "(" + Math.Round(num20).ToString("#,###.##") + "%)";
-			double num21 = num19 - num2 - num6;
-			double num22 = num21 / num2 * 100.0;
+			double fees = sales_fee + commission_fee + affiliate_fee;
+			double buyer_payment = sale_price - discount - shop_discount + small_order_fee;
+			double settlement = sale_price - discount - fees;
+			double fee_share = fees / settlement * 100.0;
+			FlatLabel136.Text = "(" + Math.Round(fee_share).ToString("#,###.##") + "%)";
+			double profit = settlement - product_cost - extra_cost;
+			double profit_percent = profit / product_cost * 100.0;
 			FlatLabel141.Text = TextBox18.Text + "฿";
 			FlatLabel148.Text = TextBox19.Text + "฿";
 			FlatLabel150.Text = TextBox20.Text + "฿";
 			FlatLabel152.Text = TextBox21.Text + "฿";
-			FlatLabel155.Text = Conversions.ToString(num6) + "฿";
-			FlatLabel169.Text = Conversions.ToString(num12) + "฿";
-			FlatLabel163.Text = num18.ToString("#,###.##") + "฿";
-			FlatLabel167.Text = num14.ToString("#,###.##") + "฿";
-			FlatLabel168.Text = num15.ToString("#,###.##") + "฿";
+			FlatLabel155.Text = Conversions.ToString(extra_cost) + "฿";
+			FlatLabel169.Text = Conversions.ToString(small_order_fee) + "฿";
+			FlatLabel163.Text = buyer_payment.ToString("#,###.##") + "฿";
+			FlatLabel167.Text = sales_fee.ToString("#,###.##") + "฿";
+			FlatLabel168.Text = commission_fee.ToString("#,###.##") + "฿";
 			try
 			{
-				if (string.IsNullOrEmpty(num16.ToString("#,###.##")))
+				if (string.IsNullOrEmpty(affiliate_fee.ToString("#,###.##")))
 				{
 					FlatLabel133.Text = Conversions.ToString(0) + "฿";
 				}
 				else
 				{
-					FlatLabel133.Text = num16.ToString("#,###.##");
+					FlatLabel133.Text = affiliate_fee.ToString("#,###.##");
 				}
 			}
 			catch (Exception)
 			{
 				FlatLabel133.Text = Conversions.ToString(0) + "฿";
 			}
-			FlatLabel162.Text = num17.ToString("#,###.##") + "฿";
-			FlatLabel158.Text = num19.ToString("#,###.##") + "฿";
+			FlatLabel162.Text = fees.ToString("#,###.##") + "฿";
+			FlatLabel158.Text = settlement.ToString("#,###.##") + "฿";
 			if (FlatComboBox6.SelectedIndex == 0)
 			{
 				try
 				{
-					FlatLabel154.Text = num21.ToString("#,###.##") + "฿";
-					FlatLabel135.Text = "(" + Math.Round(num22).ToString("#,###.##") + "%)";
+					FlatLabel154.Text = profit.ToString("#,###.##") + "฿";
+					FlatLabel135.Text = "(" + Math.Round(profit_percent).ToString("#,###.##") + "%)";
 				}
 				catch (Exception)
 				{
@@ -199,12 +199,12 @@ public partial class Form1 : Form
 			}
 			else if (FlatComboBox6.SelectedIndex == 1)
 			{
-				double num23 = num21 + Convert.ToDouble(TextBox19.Text);
-				double num24 = Convert.ToDouble(TextBox25.Text) * num23 / 100.0 + Convert.ToDouble(TextBox19.Text);
-				double num25 = num24 - Convert.ToDouble(TextBox19.Text);
-				FlatLabel143.Text = num24.ToString("#,###.##") + "฿";
-				FlatLabel140.Text = num25.ToString("#,###.##") + "฿";
-				FlatLabel154.Text = num21.ToString("#,###.##") + "฿";
+				double operating_cost = profit + Convert.ToDouble(TextBox19.Text);
+				double price_for_resell = Convert.ToDouble(TextBox25.Text) * operating_cost / 100.0 + Convert.ToDouble(TextBox19.Text);
+				double calcPercentProfit = price_for_resell - Convert.ToDouble(TextBox19.Text);
+				FlatLabel143.Text = price_for_resell.ToString("#,###.##") + "฿";
+				FlatLabel140.Text = calcPercentProfit.ToString("#,###.##") + "฿";
+				FlatLabel154.Text = profit.ToString("#,###.##") + "฿";
 			}
 		}
 		else

@@ -1080,11 +1080,7 @@ namespace Shopee_Calculate_Profit
 		/// </summary>
 		private double fee_percent;
 
-		/// <summary>
-		/// Uses the name cost_persent as declared; references elsewhere must match this spelling
-		/// exactly.
-		/// </summary>
-		private double cost_persent;
+		private double cost_percent;
 
 		/// <summary>
 		/// Holds DateTime.MinValue until it is assigned. Subtracting that from the current time
@@ -1182,7 +1178,7 @@ namespace Shopee_Calculate_Profit
 
 		private double fee_percent_lazada;
 
-		private double cost_persent_lazada;
+		private double cost_percent_lazada;
 
 		private double config_payment_1_tiktok;
 
