@@ -44,7 +44,7 @@ namespace Shopee_Calculate_Profit
                         data = new UTF8Encoding().GetString(response);
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     // Offline: the saved rates are used and the label stays dark cyan. Nothing
                     // was fetched, so there is nothing to parse.
@@ -318,7 +318,7 @@ namespace Shopee_Calculate_Profit
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // This catch runs for parse and conversion failures. In every such case the
                 // label ends as "-/-" on maroon.
