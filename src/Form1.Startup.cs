@@ -133,12 +133,12 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
 			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
-			graphicsPath.AddLine(btnRound.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddLine(btn.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
 			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
-			btnRound.Region = new System.Drawing.Region(graphicsPath);
+			btn.Region = new System.Drawing.Region(graphicsPath);
 		}
 
 
@@ -155,12 +155,12 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
 			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
-			graphicsPath.AddLine(btnRound2.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddLine(btn.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
 			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
-			btnRound2.Region = new System.Drawing.Region(graphicsPath);
+			btn.Region = new System.Drawing.Region(graphicsPath);
 		}
 
 		private void RoundButton3(Button btn)
@@ -176,12 +176,12 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
 			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
-			graphicsPath.AddLine(btnRound3.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddLine(btn.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
 			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
-			btnRound3.Region = new System.Drawing.Region(graphicsPath);
+			btn.Region = new System.Drawing.Region(graphicsPath);
 		}
 
 		private void RoundButton4(Button btn)
@@ -197,12 +197,12 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
 			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
-			graphicsPath.AddLine(btnRound4.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddLine(btn.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
 			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
-			btnRound4.Region = new System.Drawing.Region(graphicsPath);
+			btn.Region = new System.Drawing.Region(graphicsPath);
 		}
 
 		private void RoundButton5(Button btn)
@@ -218,12 +218,12 @@ namespace Shopee_Calculate_Profit
 			graphicsPath.AddArc(new Rectangle(0, 0, 20, 20), 180f, 90f);
 			graphicsPath.AddLine(10, 0, btn.Width - 20, 0);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 20, 0, 20, 20), -90f, 90f);
-			graphicsPath.AddLine(btnRound5.Width, 20, btn.Width, btn.Height - 10);
+			graphicsPath.AddLine(btn.Width, 20, btn.Width, btn.Height - 10);
 			graphicsPath.AddArc(new Rectangle(btn.Width - 25, btn.Height - 25, 25, 25), 0f, 90f);
 			graphicsPath.AddLine(btn.Width - 10, btn.Height, 20, btn.Height);
 			graphicsPath.AddArc(new Rectangle(0, btn.Height - 20, 20, 20), 90f, 90f);
 			graphicsPath.CloseFigure();
-			btnRound5.Region = new System.Drawing.Region(graphicsPath);
+			btn.Region = new System.Drawing.Region(graphicsPath);
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
